@@ -1,0 +1,72 @@
+using System;
+using System.Windows.Forms;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+
+namespace FileTransporter;
+
+public partial class Form1 : Form
+{
+  private void CheckBox10_CheckedChanged(object sender, EventArgs e)
+  {
+    if (CheckBox_задати_час_10.Checked)
+    {
+      DateTimePicker10.Enabled = true;
+      ComboBox_інтервал_10.Enabled = false;
+      My.MySettingsProperty.Settings.execute_on_time_10 = true;
+    }
+
+    if (CheckBox_задати_час_10.Checked) return;
+    DateTimePicker10.Enabled = false;
+    ComboBox_інтервал_10.Enabled = true;
+    Підрахунок_заданих_тіків_10();
+    My.MySettingsProperty.Settings.execute_on_time_10 = false;
+    My.MySettingsProperty.Settings.interval_10 = Conversions.ToInteger(задано_тіків_10);
+  }
+
+  public void Підраховуємо_різницю_часу_10()
+  {
+    var str = Conversions.ToString(DateTimePicker10.Value);
+    if (str.Contains(" ")) str = str.Remove(str.IndexOf(" "));
+    if (DateTime.Compare(Conversions.ToDate(str), DateAndTime.Today) != 0)
+    {
+      var str2 = Conversions.ToString(DateTimePicker10.Value);
+      if (str2.Contains(" ")) str2 = str2.Substring(str2.IndexOf(" "));
+      DateTimePicker10.Value = Conversions.ToDate(Conversions.ToString(DateAndTime.Today) + " " + str2);
+    }
+    var value = DateTimePicker10.Value;
+    var dt = Conversions.ToDate(DateAndTime.Now.ToLongDateString() + " " +
+                                DateAndTime.Now.ToLongTimeString());
+    var num = DateAndTime.DateDiff(DateInterval.Second, dt, value);
+    if (num <= 0L) num += 86400L;
+    задано_тіків_10 = num;
+    My.MySettingsProperty.Settings.run_time_10 = value;
+  }
+
+  public void Підрахунок_заданих_тіків_10()
+  {
+    if (Operators.CompareString(ComboBox_інтервал_10.Text, "1 min", false) == 0) задано_тіків_10 = 60;
+    if (Operators.CompareString(ComboBox_інтервал_10.Text, "10 min", false) == 0) задано_тіків_10 = 600;
+    if (Operators.CompareString(ComboBox_інтервал_10.Text, "30 min", false) == 0) задано_тіків_10 = 1800;
+    if (Operators.CompareString(ComboBox_інтервал_10.Text, "60 min", false) == 0) задано_тіків_10 = 3600;
+    if (Operators.CompareString(ComboBox_інтервал_10.Text, "180 min", false) == 0) задано_тіків_10 = 10800;
+  }
+
+  private void ОзвучуватиПодіїToolStripMenuItem_Click(object sender, EventArgs e)
+  {
+    if (ОзвучуватиПодіїToolStripMenuItem.Checked) My.MySettingsProperty.Settings.sound = true;
+    if (!ОзвучуватиПодіїToolStripMenuItem.Checked) My.MySettingsProperty.Settings.sound = false;
+  }
+
+  protected override void Dispose(bool disposing)
+  {
+    try
+    {
+      if (disposing && components != null) components.Dispose();
+    }
+    finally
+    {
+      base.Dispose(disposing);
+    }
+  }
+}
