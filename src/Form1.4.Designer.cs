@@ -3,7 +3,6 @@ using Microsoft.VisualBasic.CompilerServices;
 
 namespace FileTransporter
 {
-    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class Form1 : global::System.Windows.Forms.Form
     {
 

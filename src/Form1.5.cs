@@ -7,103 +7,18 @@ using Microsoft.VisualBasic.CompilerServices;
 
 namespace FileTransporter
 {
-    [DesignerGenerated()]
     public partial class Form1 : Form
     {
 
-        private object всього_задач;
 
-        private string задача;
 
-        private System.Timers.Timer таймер_07;
 
-        private int пройдено_тіків_07;
-        private bool перше_виконання_07;
 
-        private System.Timers.Timer таймер_08;
 
-        private int пройдено_тіків_08;
-        private object задано_тіків_08;
 
-        private string критерій_08;
-        private object період_оновлення_08;
-        private bool перше_виконання_08;
-        private object всього_відібрано_08;
 
-        private int пройдено_тіків_09;
-        private object задано_тіків_09;
 
-        private string критерій_09;
-        private object період_оновлення_09;
-        private object всього_відібрано_09;
 
-        internal virtual CheckBox запуск_задачі_02 { get; set; }
-        internal virtual CheckBox запуск_задачі_03 { get; set; }
-        internal virtual CheckBox запуск_задачі_04 { get; set; }
-        internal virtual CheckBox запуск_задачі_05 { get; set; }
-        private ToolStripMenuItem EnglishToolStripMenuItem { get; set; }
-        private ToolStripMenuItem РусскийToolStripMenuItem { get; set; }
-        private ToolStripMenuItem УкраїнськаToolStripMenuItem { get; set; }
-        internal virtual ToolTip ToolTip1 { get; set; }
-        private Button Button_стоп { get; set; }
-        internal virtual PictureBox PictureBox07 { get; set; }
-        internal virtual CheckBox CheckBox_перезапис_07 { get; set; }
-        internal virtual CheckBox CheckBox_папка_дата_07 { get; set; }
-        internal virtual ComboBox ComboBox_режим_07 { get; set; }
-        private ComboBox ComboBox_інтервал_07 { get; set; }
-        internal virtual CheckBox запуск_задачі_07 { get; set; }
-        internal virtual ComboBox ComboBox_критерій_07 { get; set; }
-        internal virtual TextBox TextBox_вих_папка_07 { get; set; }
-        internal virtual Button Button_вих_папка_07 { get; set; }
-        internal virtual Button Button_вхід_папка_07 { get; set; }
-        internal virtual TextBox TextBox_вхід_папка_07 { get; set; }
-        internal virtual PictureBox PictureBox08 { get; set; }
-        internal virtual CheckBox CheckBox_перезапис_08 { get; set; }
-        internal virtual CheckBox CheckBox_папка_дата_08 { get; set; }
-        internal virtual ComboBox ComboBox_режим_08 { get; set; }
-        private ComboBox ComboBox_інтервал_08 { get; set; }
-        internal virtual ListBox ListBox_вихід_08 { get; set; }
-        internal virtual CheckBox запуск_задачі_08 { get; set; }
-        internal virtual ComboBox ComboBox_критерій_08 { get; set; }
-        internal virtual TextBox TextBox_вих_папка_08 { get; set; }
-        internal virtual Button Button_вих_папка_08 { get; set; }
-        internal virtual Button Button_вхід_папка_08 { get; set; }
-        internal virtual TextBox TextBox_вхід_папка_08 { get; set; }
-        internal virtual ListBox ListBox_вихід_09 { get; set; }
-        internal virtual CheckBox запуск_задачі_09 { get; set; }
-        internal virtual ComboBox ComboBox_критерій_09 { get; set; }
-        internal virtual TextBox TextBox_вхід_папка_09 { get; set; }
-        internal virtual CheckBox запуск_задачі_10 { get; set; }
-        internal virtual System.Windows.Forms.FolderBrowserDialog FolderBrowserDialog16 { get; set; }
-        internal virtual System.Windows.Forms.FolderBrowserDialog FolderBrowserDialog18 { get; set; }
-        internal virtual Label Label_стан_08 { get; set; }
-        internal virtual Label Label_стан_07 { get; set; }
-        internal virtual Label Label_відібрано_09 { get; set; }
-        internal virtual Label Label_відібрано_08 { get; set; }
-        internal virtual Label Label_всього_активних_задач { get; set; }
-        internal virtual TextBox TextBox_ftp_password_in_08 { get; set; }
-        internal virtual TextBox TextBox_ftp_user_in_08 { get; set; }
-        internal virtual TextBox TextBox_host_in_08 { get; set; }
-        internal virtual TextBox TextBox_ftp_password_out_08 { get; set; }
-        internal virtual TextBox TextBox_ftp_user_out_08 { get; set; }
-        internal virtual TextBox TextBox_host_out_08 { get; set; }
-        internal virtual TextBox TextBox_ftp_password_in_07 { get; set; }
-        internal virtual TextBox TextBox_ftp_user_in_07 { get; set; }
-        internal virtual TextBox TextBox_host_in_07 { get; set; }
-        internal virtual TextBox TextBox_ftp_password_out_07 { get; set; }
-        internal virtual TextBox TextBox_ftp_user_out_07 { get; set; }
-        internal virtual TextBox TextBox_host_out_07 { get; set; }
-        internal virtual ToolStripMenuItem СкинутиНалаштуванняПрограмиToolStripMenuItem { get; set; }
-        internal virtual TextBox TextBox_http_out_07 { get; set; }
-        internal virtual TextBox TextBox_http_out_08 { get; set; }
-        private ComboBox ComboBox_вхід_07 { get; set; }
-        private ComboBox ComboBox_вих_07 { get; set; }
-        private ComboBox ComboBox_вхід_08 { get; set; }
-        private ComboBox ComboBox_вих_08 { get; set; }
-        internal virtual CheckBox CheckBox_задати_час_07 { get; set; }
-        internal virtual CheckBox CheckBox_задати_час_08 { get; set; }
-        internal virtual DateTimePicker DateTimePicker07 { get; set; }
-        internal virtual DateTimePicker DateTimePicker08 { get; set; }
 
         /// <summary>
         /// Handles both directions of the task 7 switch. Starting runs the checks first, then trims

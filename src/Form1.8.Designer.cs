@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 namespace FileTransporter
 {
-    [DesignerGenerated()]
     public partial class Form1 : System.Windows.Forms.Form
     {
 
