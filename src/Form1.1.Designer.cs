@@ -870,6 +870,7 @@ namespace FileTransporter
             this.DateTimePicker01.Name = "DateTimePicker01";
             this.DateTimePicker01.Format = System.Windows.Forms.DateTimePickerFormat.Time;
             this.DateTimePicker01.ShowUpDown = true;
+            this.DateTimePicker01.Enabled = false;
             this.CheckBox_перезапис_01.Location = new System.Drawing.Point(725, 186);
             this.CheckBox_перезапис_01.Size = new System.Drawing.Size(200, 24);
             this.CheckBox_перезапис_01.Name = "CheckBox_перезапис_01";
@@ -983,6 +984,7 @@ namespace FileTransporter
             this.DateTimePicker02.Name = "DateTimePicker02";
             this.DateTimePicker02.Format = System.Windows.Forms.DateTimePickerFormat.Time;
             this.DateTimePicker02.ShowUpDown = true;
+            this.DateTimePicker02.Enabled = false;
             this.CheckBox_перезапис_02.Location = new System.Drawing.Point(725, 186);
             this.CheckBox_перезапис_02.Size = new System.Drawing.Size(200, 24);
             this.CheckBox_перезапис_02.Name = "CheckBox_перезапис_02";
@@ -1096,6 +1098,7 @@ namespace FileTransporter
             this.DateTimePicker03.Name = "DateTimePicker03";
             this.DateTimePicker03.Format = System.Windows.Forms.DateTimePickerFormat.Time;
             this.DateTimePicker03.ShowUpDown = true;
+            this.DateTimePicker03.Enabled = false;
             this.CheckBox_перезапис_03.Location = new System.Drawing.Point(725, 186);
             this.CheckBox_перезапис_03.Size = new System.Drawing.Size(200, 24);
             this.CheckBox_перезапис_03.Name = "CheckBox_перезапис_03";
@@ -1209,6 +1212,7 @@ namespace FileTransporter
             this.DateTimePicker04.Name = "DateTimePicker04";
             this.DateTimePicker04.Format = System.Windows.Forms.DateTimePickerFormat.Time;
             this.DateTimePicker04.ShowUpDown = true;
+            this.DateTimePicker04.Enabled = false;
             this.CheckBox_перезапис_04.Location = new System.Drawing.Point(725, 186);
             this.CheckBox_перезапис_04.Size = new System.Drawing.Size(200, 24);
             this.CheckBox_перезапис_04.Name = "CheckBox_перезапис_04";
@@ -1322,6 +1326,7 @@ namespace FileTransporter
             this.DateTimePicker05.Name = "DateTimePicker05";
             this.DateTimePicker05.Format = System.Windows.Forms.DateTimePickerFormat.Time;
             this.DateTimePicker05.ShowUpDown = true;
+            this.DateTimePicker05.Enabled = false;
             this.CheckBox_перезапис_05.Location = new System.Drawing.Point(725, 186);
             this.CheckBox_перезапис_05.Size = new System.Drawing.Size(200, 24);
             this.CheckBox_перезапис_05.Name = "CheckBox_перезапис_05";
@@ -1435,6 +1440,7 @@ namespace FileTransporter
             this.DateTimePicker06.Name = "DateTimePicker06";
             this.DateTimePicker06.Format = System.Windows.Forms.DateTimePickerFormat.Time;
             this.DateTimePicker06.ShowUpDown = true;
+            this.DateTimePicker06.Enabled = false;
             this.CheckBox_перезапис_06.Location = new System.Drawing.Point(725, 186);
             this.CheckBox_перезапис_06.Size = new System.Drawing.Size(200, 24);
             this.CheckBox_перезапис_06.Name = "CheckBox_перезапис_06";
@@ -1548,6 +1554,7 @@ namespace FileTransporter
             this.DateTimePicker07.Name = "DateTimePicker07";
             this.DateTimePicker07.Format = System.Windows.Forms.DateTimePickerFormat.Time;
             this.DateTimePicker07.ShowUpDown = true;
+            this.DateTimePicker07.Enabled = false;
             this.CheckBox_перезапис_07.Location = new System.Drawing.Point(725, 186);
             this.CheckBox_перезапис_07.Size = new System.Drawing.Size(200, 24);
             this.CheckBox_перезапис_07.Name = "CheckBox_перезапис_07";
@@ -1661,6 +1668,7 @@ namespace FileTransporter
             this.DateTimePicker08.Name = "DateTimePicker08";
             this.DateTimePicker08.Format = System.Windows.Forms.DateTimePickerFormat.Time;
             this.DateTimePicker08.ShowUpDown = true;
+            this.DateTimePicker08.Enabled = false;
             this.CheckBox_перезапис_08.Location = new System.Drawing.Point(725, 186);
             this.CheckBox_перезапис_08.Size = new System.Drawing.Size(200, 24);
             this.CheckBox_перезапис_08.Name = "CheckBox_перезапис_08";
@@ -1774,6 +1782,7 @@ namespace FileTransporter
             this.DateTimePicker09.Name = "DateTimePicker09";
             this.DateTimePicker09.Format = System.Windows.Forms.DateTimePickerFormat.Time;
             this.DateTimePicker09.ShowUpDown = true;
+            this.DateTimePicker09.Enabled = false;
             this.CheckBox_перезапис_09.Location = new System.Drawing.Point(725, 186);
             this.CheckBox_перезапис_09.Size = new System.Drawing.Size(200, 24);
             this.CheckBox_перезапис_09.Name = "CheckBox_перезапис_09";
@@ -1887,6 +1896,7 @@ namespace FileTransporter
             this.DateTimePicker10.Name = "DateTimePicker10";
             this.DateTimePicker10.Format = System.Windows.Forms.DateTimePickerFormat.Time;
             this.DateTimePicker10.ShowUpDown = true;
+            this.DateTimePicker10.Enabled = false;
             this.CheckBox_перезапис_10.Location = new System.Drawing.Point(725, 186);
             this.CheckBox_перезапис_10.Size = new System.Drawing.Size(200, 24);
             this.CheckBox_перезапис_10.Name = "CheckBox_перезапис_10";
@@ -3198,6 +3208,8 @@ this.DateTimePicker08.ValueChanged += new System.EventHandler(this.DateTimePicke
 this.DateTimePicker09.ValueChanged += new System.EventHandler(this.DateTimePicker09_ValueChanged);
 this.DateTimePicker10.ValueChanged += new System.EventHandler(this.DateTimePicker10_ValueChanged);
 this.УкраїнськаToolStripMenuItem.Click += new System.EventHandler(this.УкраїнськаToolStripMenuItem_Click);
+this.EnglishToolStripMenuItem.Click += new System.EventHandler(this.EnglishToolStripMenuItem_Click);
+this.РусскийToolStripMenuItem.Click += new System.EventHandler(this.РусскийToolStripMenuItem_Click);
 this.ПоверхВсіхВіконToolStripMenuItem.Click += new System.EventHandler(this.ПоверхВсіхВіконToolStripMenuItem_Click);
 this.НаписатиЛистаРозробникуToolStripMenuItem.Click += new System.EventHandler(this.НаписатиЛистаРозробникуToolStripMenuItem_Click);
 this.ВідвідатиСайтПрограмиToolStripMenuItem.Click += new System.EventHandler(this.ВідвідатиСайтПрограмиToolStripMenuItem_Click);
@@ -3210,6 +3222,7 @@ this.ВихідToolStripMenuItem.Click += new System.EventHandler(this.Вихі�
 this.ПроПрограмуToolStripMenuItem1.Click += new System.EventHandler(this.ПроПрограмуToolStripMenuItem1_Click);
 this.ПеревірятиДоступністьСерверівToolStripMenuItem.Click += new System.EventHandler(this.ПеревірятиДоступністьFTPсервераToolStripMenuItem_Click);
 this.TabControl1.Click += new System.EventHandler(this.TabControl1_Click);
+this.АвтозавантаженняПрограмиToolStripMenuItem.Click += new System.EventHandler(this.АвтозавантаженняПрограмиToolStripMenuItem_Click);
 this.Button_стоп.Click += new System.EventHandler(this.Button_стоп_Click);
 this.NotifyIcon1.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.NotifyIcon1_MouseDoubleClick);
 this.TextBox_host_out_01.TextChanged += new System.EventHandler(this.Host_out_01_TextChanged);
