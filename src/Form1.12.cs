@@ -452,6 +452,141 @@ namespace FileTransporter
             if (Operators.CompareString(ComboBox_вих_10.Text, "HTTP", false) == 0) ToolTip1.SetToolTip(TextBox_вих_папка_10, My.MySettings.Default.http_out_10);
         }
 
+        private void TextBox_вих_папка_01_TextChanged(object sender, EventArgs e)
+        {
+            if (Operators.CompareString(ComboBox_вих_01.Text, "PC", false) == 0) My.MySettings.Default.out_01 = TextBox_вих_папка_01.Text;
+            Перечитати_вихідну_папку_01();
+            всього_відібрано_01 = ListBox_вихід_01.Items.Count;
+            Label_відібрано_01.Text = Conversions.ToString(всього_відібрано_01);
+            Всього_відібрано_файлів();
+            if (Operators.CompareString(ComboBox_вих_01.Text, "PC", false) == 0) ToolTip1.SetToolTip(TextBox_вих_папка_01, My.MySettings.Default.out_01);
+            if (Operators.CompareString(ComboBox_вих_01.Text, "FTP", false) == 0) ToolTip1.SetToolTip(TextBox_вих_папка_01, My.MySettings.Default.ftp_out_01);
+            if (Operators.CompareString(ComboBox_вих_01.Text, "HTTP", false) == 0) ToolTip1.SetToolTip(TextBox_вих_папка_01, My.MySettings.Default.http_out_01);
+        }
+
+        private void TextBox_вих_папка_03_TextChanged(object sender, EventArgs e)
+        {
+            if (Operators.CompareString(ComboBox_вих_03.Text, "PC", false) == 0) My.MySettings.Default.out_03 = TextBox_вих_папка_03.Text;
+            Перечитати_вихідну_папку_03();
+            всього_відібрано_03 = ListBox_вихід_03.Items.Count;
+            Label_відібрано_03.Text = Conversions.ToString(всього_відібрано_03);
+            Всього_відібрано_файлів();
+            if (Operators.CompareString(ComboBox_вих_03.Text, "PC", false) == 0) ToolTip1.SetToolTip(TextBox_вих_папка_03, My.MySettings.Default.out_03);
+            if (Operators.CompareString(ComboBox_вих_03.Text, "FTP", false) == 0) ToolTip1.SetToolTip(TextBox_вих_папка_03, My.MySettings.Default.ftp_out_03);
+            if (Operators.CompareString(ComboBox_вих_03.Text, "HTTP", false) == 0) ToolTip1.SetToolTip(TextBox_вих_папка_03, My.MySettings.Default.http_out_03);
+        }
+
+        private void TextBox_вих_папка_04_TextChanged(object sender, EventArgs e)
+        {
+            if (Operators.CompareString(ComboBox_вих_04.Text, "PC", false) == 0) My.MySettings.Default.out_04 = TextBox_вих_папка_04.Text;
+            Перечитати_вихідну_папку_04();
+            всього_відібрано_04 = ListBox_вихід_04.Items.Count;
+            Label_відібрано_04.Text = Conversions.ToString(всього_відібрано_04);
+            Всього_відібрано_файлів();
+            if (Operators.CompareString(ComboBox_вих_04.Text, "PC", false) == 0) ToolTip1.SetToolTip(TextBox_вих_папка_04, My.MySettings.Default.out_04);
+            if (Operators.CompareString(ComboBox_вих_04.Text, "FTP", false) == 0) ToolTip1.SetToolTip(TextBox_вих_папка_04, My.MySettings.Default.ftp_out_04);
+            if (Operators.CompareString(ComboBox_вих_04.Text, "HTTP", false) == 0) ToolTip1.SetToolTip(TextBox_вих_папка_04, My.MySettings.Default.http_out_04);
+        }
+
+        private void TextBox_вих_папка_05_TextChanged(object sender, EventArgs e)
+        {
+            if (Operators.CompareString(ComboBox_вих_05.Text, "PC", false) == 0) My.MySettings.Default.out_05 = TextBox_вих_папка_05.Text;
+            Перечитати_вихідну_папку_05();
+            всього_відібрано_05 = ListBox_вихід_05.Items.Count;
+            Label_відібрано_05.Text = Conversions.ToString(всього_відібрано_05);
+            Всього_відібрано_файлів();
+            if (Operators.CompareString(ComboBox_вих_05.Text, "PC", false) == 0) ToolTip1.SetToolTip(TextBox_вих_папка_05, My.MySettings.Default.out_05);
+            if (Operators.CompareString(ComboBox_вих_05.Text, "FTP", false) == 0) ToolTip1.SetToolTip(TextBox_вих_папка_05, My.MySettings.Default.ftp_out_05);
+            if (Operators.CompareString(ComboBox_вих_05.Text, "HTTP", false) == 0) ToolTip1.SetToolTip(TextBox_вих_папка_05, My.MySettings.Default.http_out_05);
+        }
+
+        private void TextBox_вих_папка_06_TextChanged(object sender, EventArgs e)
+        {
+            if (Operators.CompareString(ComboBox_вих_06.Text, "PC", false) == 0) My.MySettings.Default.out_06 = TextBox_вих_папка_06.Text;
+            Перечитати_вихідну_папку_06();
+            всього_відібрано_06 = ListBox_вихід_06.Items.Count;
+            Label_відібрано_06.Text = Conversions.ToString(всього_відібрано_06);
+            Всього_відібрано_файлів();
+            if (Operators.CompareString(ComboBox_вих_06.Text, "PC", false) == 0) ToolTip1.SetToolTip(TextBox_вих_папка_06, My.MySettings.Default.out_06);
+            if (Operators.CompareString(ComboBox_вих_06.Text, "FTP", false) == 0) ToolTip1.SetToolTip(TextBox_вих_папка_06, My.MySettings.Default.ftp_out_06);
+            if (Operators.CompareString(ComboBox_вих_06.Text, "HTTP", false) == 0) ToolTip1.SetToolTip(TextBox_вих_папка_06, My.MySettings.Default.http_out_06);
+        }
+
+        private void TextBox_вих_папка_07_TextChanged(object sender, EventArgs e)
+        {
+            if (Operators.CompareString(ComboBox_вих_07.Text, "PC", false) == 0) My.MySettings.Default.out_07 = TextBox_вих_папка_07.Text;
+            Перечитати_вихідну_папку_07();
+            всього_відібрано_07 = ListBox_вихід_07.Items.Count;
+            Label_відібрано_07.Text = Conversions.ToString(всього_відібрано_07);
+            Всього_відібрано_файлів();
+            if (Operators.CompareString(ComboBox_вих_07.Text, "PC", false) == 0) ToolTip1.SetToolTip(TextBox_вих_папка_07, My.MySettings.Default.out_07);
+            if (Operators.CompareString(ComboBox_вих_07.Text, "FTP", false) == 0) ToolTip1.SetToolTip(TextBox_вих_папка_07, My.MySettings.Default.ftp_out_07);
+            if (Operators.CompareString(ComboBox_вих_07.Text, "HTTP", false) == 0) ToolTip1.SetToolTip(TextBox_вих_папка_07, My.MySettings.Default.http_out_07);
+        }
+
+        private void Button_вих_папка_1_Click(object sender, EventArgs e)
+        {
+            FolderBrowserDialog1.ShowDialog();
+            TextBox_вих_папка_01.Text = FolderBrowserDialog1.SelectedPath;
+            My.MySettingsProperty.Settings.out_01 = FolderBrowserDialog1.SelectedPath;
+            Перечитати_вихідну_папку_01();
+            ToolTip1.SetToolTip(TextBox_вих_папка_01, My.MySettingsProperty.Settings.out_01);
+        }
+
+        private void Button_вих_папка_2_Click(object sender, EventArgs e)
+        {
+            FolderBrowserDialog3.ShowDialog();
+            TextBox_вих_папка_02.Text = FolderBrowserDialog3.SelectedPath;
+            My.MySettingsProperty.Settings.out_02 = FolderBrowserDialog3.SelectedPath;
+            Перечитати_вихідну_папку_02();
+            ToolTip1.SetToolTip(TextBox_вих_папка_02, My.MySettingsProperty.Settings.out_02);
+        }
+
+        private void Button_вих_папка_3_Click(object sender, EventArgs e)
+        {
+            FolderBrowserDialog5.ShowDialog();
+            TextBox_вих_папка_03.Text = FolderBrowserDialog5.SelectedPath;
+            My.MySettingsProperty.Settings.out_03 = FolderBrowserDialog5.SelectedPath;
+            Перечитати_вихідну_папку_03();
+            ToolTip1.SetToolTip(TextBox_вих_папка_03, My.MySettingsProperty.Settings.out_03);
+        }
+
+        private void Button_вих_папка_4_Click(object sender, EventArgs e)
+        {
+            FolderBrowserDialog7.ShowDialog();
+            TextBox_вих_папка_04.Text = FolderBrowserDialog7.SelectedPath;
+            My.MySettingsProperty.Settings.out_04 = FolderBrowserDialog7.SelectedPath;
+            Перечитати_вихідну_папку_04();
+            ToolTip1.SetToolTip(TextBox_вих_папка_04, My.MySettingsProperty.Settings.out_04);
+        }
+
+        private void Button_вих_папка_5_Click(object sender, EventArgs e)
+        {
+            FolderBrowserDialog9.ShowDialog();
+            TextBox_вих_папка_05.Text = FolderBrowserDialog9.SelectedPath;
+            My.MySettingsProperty.Settings.out_05 = FolderBrowserDialog9.SelectedPath;
+            Перечитати_вихідну_папку_05();
+            ToolTip1.SetToolTip(TextBox_вих_папка_05, My.MySettingsProperty.Settings.out_05);
+        }
+
+        private void Button_вих_папка_6_Click(object sender, EventArgs e)
+        {
+            FolderBrowserDialog11.ShowDialog();
+            TextBox_вих_папка_06.Text = FolderBrowserDialog11.SelectedPath;
+            My.MySettingsProperty.Settings.out_06 = FolderBrowserDialog11.SelectedPath;
+            Перечитати_вихідну_папку_06();
+            ToolTip1.SetToolTip(TextBox_вих_папка_06, My.MySettingsProperty.Settings.out_06);
+        }
+
+        private void Button_вих_папка_7_Click(object sender, EventArgs e)
+        {
+            FolderBrowserDialog13.ShowDialog();
+            TextBox_вих_папка_07.Text = FolderBrowserDialog13.SelectedPath;
+            My.MySettingsProperty.Settings.out_07 = FolderBrowserDialog13.SelectedPath;
+            Перечитати_вихідну_папку_07();
+            ToolTip1.SetToolTip(TextBox_вих_папка_07, My.MySettingsProperty.Settings.out_07);
+        }
+
         // Stop_NN undoes what запуск_задачі_NN_CheckedChanged locks and starts: the timer, the
         // locked fields, the indicator and the stored running state.
         private void Stop_01()
@@ -915,6 +1050,13 @@ namespace FileTransporter
         private void ToolStripTextBox_user_TextChanged(object sender, EventArgs e)
         {
             My.MySettingsProperty.Settings.mail_login = ToolStripTextBox_user.Text;
+            Перевірка_налаштувань_пошти();
+        }
+
+        private void ToolStripTextBox_port_TextChanged(object sender, EventArgs e)
+        {
+            if (Versioned.IsNumeric(ToolStripTextBox_port.Text))
+                My.MySettingsProperty.Settings.mail_port = Conversions.ToInteger(ToolStripTextBox_port.Text);
             Перевірка_налаштувань_пошти();
         }
 

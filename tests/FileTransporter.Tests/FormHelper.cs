@@ -33,6 +33,34 @@ namespace FileTransporter.Tests
             return target.GetType().GetMethod(name, All).Invoke(target, args);
         }
 
+        // Answers each message box that opens while it lives, as a user would click.
+        public sealed class Dialogs : IDisposable
+        {
+            private readonly Timer timer = new Timer { Interval = 100 };
+            public int Count;
+
+            public Dialogs(DialogResult answer)
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form open in Application.OpenForms)
+                        if (open.Modal)
+                        {
+                            Count++;
+                            open.DialogResult = answer;
+                            open.Close();
+                            return;
+                        }
+                };
+                timer.Start();
+            }
+
+            public void Dispose()
+            {
+                timer.Dispose();
+            }
+        }
+
         public static My.MySettings Settings
         {
             get { return My.MySettings.Default; }
