@@ -31,7 +31,6 @@ namespace FileTransporter
             this.ЗберігатиЖурналРоботиToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolStripSeparator6 = new System.Windows.Forms.ToolStripSeparator();
             this.ПовідомлятиПроПомилкиНаEMailToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.НалаштуванняFTP_HTTP = new System.Windows.Forms.ToolStripMenuItem();
             this.EMailОтримувачаToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.EMailВідправникаToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.SMTPсерверToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -39,8 +38,9 @@ namespace FileTransporter
             this.КористувачToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ПарольToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ЗахищенеЗєднанняToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.ToolStripSeparator7 = new System.Windows.Forms.ToolStripSeparator();
             this.ТестНалаштуваньEMailToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.ToolStripSeparator7 = new System.Windows.Forms.ToolStripSeparator();
+            this.НалаштуванняFTP_HTTP = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolStripTextBox_mail_in_name = new System.Windows.Forms.ToolStripTextBox();
             this.ToolStripTextBox_mail_out_name = new System.Windows.Forms.ToolStripTextBox();
             this.ToolStripTextBox_smtp = new System.Windows.Forms.ToolStripTextBox();
@@ -647,10 +647,8 @@ namespace FileTransporter
             this.SuspendLayout();
             this.ФайлToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.ЗберегтиНалаштуванняПрограмиToolStripMenuItem, this.ЗавантажитиНалаштуванняПрограмиToolStripMenuItem, this.СкинутиНалаштуванняПрограмиToolStripMenuItem, this.ToolStripSeparator2, this.ОчиститиКількістьСкопійованихПереміщенихФайлівToolStripMenuItem, this.ОчиститиЖурналРоботиToolStripMenuItem, this.ОчиститиЖурналПомилокToolStripMenuItem, this.ToolStripSeparator4, this.ВийтиЗПрограмиToolStripMenuItem });
             this.ФайлToolStripMenuItem.Text = "Файл";
-            this.НалаштуванняToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.АвтозавантаженняПрограмиToolStripMenuItem, this.ЗвернутиПрограмуВСистемнийТрейToolStripMenuItem, this.ПоверхВсіхВіконToolStripMenuItem, this.ЗапамятовуватиОстаннюВідкритуЗадачуToolStripMenuItem, this.ОзвучуватиПодіїToolStripMenuItem, this.ЗберігатиЖурналРоботиToolStripMenuItem, this.ToolStripSeparator6, this.ПовідомлятиПроПомилкиНаEMailToolStripMenuItem, this.НалаштуванняFTP_HTTP });
+            this.НалаштуванняToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.АвтозавантаженняПрограмиToolStripMenuItem, this.ЗвернутиПрограмуВСистемнийТрейToolStripMenuItem, this.ПоверхВсіхВіконToolStripMenuItem, this.ЗапамятовуватиОстаннюВідкритуЗадачуToolStripMenuItem, this.ОзвучуватиПодіїToolStripMenuItem, this.ЗберігатиЖурналРоботиToolStripMenuItem, this.ToolStripSeparator6, this.ПовідомлятиПроПомилкиНаEMailToolStripMenuItem, this.EMailОтримувачаToolStripMenuItem, this.EMailВідправникаToolStripMenuItem, this.SMTPсерверToolStripMenuItem, this.ПортToolStripMenuItem, this.КористувачToolStripMenuItem, this.ПарольToolStripMenuItem, this.ЗахищенеЗєднанняToolStripMenuItem, this.ТестНалаштуваньEMailToolStripMenuItem, this.ToolStripSeparator7, this.НалаштуванняFTP_HTTP });
             this.НалаштуванняToolStripMenuItem.Text = "Налаштування";
-            this.ПовідомлятиПроПомилкиНаEMailToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.EMailОтримувачаToolStripMenuItem, this.EMailВідправникаToolStripMenuItem, this.SMTPсерверToolStripMenuItem, this.ПортToolStripMenuItem, this.КористувачToolStripMenuItem, this.ПарольToolStripMenuItem, this.ЗахищенеЗєднанняToolStripMenuItem, this.ToolStripSeparator7, this.ТестНалаштуваньEMailToolStripMenuItem });
-            this.ПовідомлятиПроПомилкиНаEMailToolStripMenuItem.Text = "Повідомляти про помилки на E-Mail";
             this.EMailОтримувачаToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.ToolStripTextBox_mail_in_name });
             this.EMailОтримувачаToolStripMenuItem.Text = "E-Mail отримувача";
             this.EMailВідправникаToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.ToolStripTextBox_mail_out_name });
@@ -673,6 +671,7 @@ namespace FileTransporter
             this.ДовідкаToolStripMenuItem.Text = "Допомога";
             this.ContextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.ПоказатиВікноПрограмиToolStripMenuItem, this.ВихідToolStripMenuItem });
             this.MenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.ФайлToolStripMenuItem, this.НалаштуванняToolStripMenuItem, this.МоваІнтерфейсуToolStripMenuItem, this.ДовідкаToolStripMenuItem });
+            this.ПовідомлятиПроПомилкиНаEMailToolStripMenuItem.Text = "Повідомляти про помилки на E-Mail";
             this.ЗберегтиНалаштуванняПрограмиToolStripMenuItem.Text = "Зберегти налаштування програми";
             this.ЗавантажитиНалаштуванняПрограмиToolStripMenuItem.Text = "Завантажити налаштування програми";
             this.СкинутиНалаштуванняПрограмиToolStripMenuItem.Text = "Скинути налаштування програми";

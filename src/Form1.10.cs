@@ -244,9 +244,9 @@ namespace FileTransporter
         private void WorkLog_write()
         {
             // This creates a folder per date and per task, and does nothing if it already exists.
-            // The folder name is the date's default string form, so it follows the machine's
-            // regional format. This call is outside the try below.
-            Directory.CreateDirectory(Application.StartupPath + "\\Worklogs\\" + Conversions.ToString(DateAndTime.Now.Date) + @"\" + tasknumber);
+            // The folder is named after the date as year-month-day, which holds no path separator
+            // whatever the machine's regional format. This call is outside the try below.
+            Directory.CreateDirectory(Application.StartupPath + "\\Worklogs\\" + Strings.Format(DateAndTime.Now, "yyyy-MM-dd") + @"\" + tasknumber);
             string WorkLog = "";
             // The last index is the row Журнал_роботи has just added. With an empty list it is -1,
             // and the indexing then throws inside the try, which leads to the error message.
@@ -258,7 +258,7 @@ namespace FileTransporter
                 WorkLog = ListView_work.Items[i].SubItems[0].Text + " | " + ListView_work.Items[i].SubItems[1].Text + " | " + ListView_work.Items[i].SubItems[2].Text + " | " + ListView_work.Items[i].SubItems[3].Text + " | " + ListView_work.Items[i].SubItems[4].Text + " | " + ListView_work.Items[i].SubItems[5].Text + " | " + ListView_work.Items[i].SubItems[6].Text + "\r\n";
                 // The true argument appends instead of overwriting. Encoding.Default is the system
                 // ANSI code page, so Cyrillic text depends on the machine's settings.
-                My.MyProject.Computer.FileSystem.WriteAllText(Application.StartupPath + "\\Worklogs\\" + Conversions.ToString(DateAndTime.Now.Date) + @"\" + tasknumber + @"\WorkLog " + Conversions.ToString(DateAndTime.Now.Date) + ".log", WorkLog, true, Encoding.Default);
+                My.MyProject.Computer.FileSystem.WriteAllText(Application.StartupPath + "\\Worklogs\\" + Strings.Format(DateAndTime.Now, "yyyy-MM-dd") + @"\" + tasknumber + @"\WorkLog " + Strings.Format(DateAndTime.Now, "yyyy-MM-dd") + ".log", WorkLog, true, Encoding.Default);
             }
             catch (Exception ex)
             {

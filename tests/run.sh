@@ -4,11 +4,13 @@ set -euo pipefail
 cd "$(dirname "$0")/.."
 dotnet build tests/FileTransporter.Tests -nologo -v q
 runner=$(ls -d "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
-# The settings live in the per-user user.config under HOME: the tests get a home of their own.
+tests=$PWD/tests/FileTransporter.Tests/bin/Debug/net48/FileTransporter.Tests.dll
+# The settings live in the per-user user.config under HOME, and the program writes Errors.log
+# into its working folder: the tests get a home of their own, and work in it.
 export HOME=$(mktemp -d) MONO_IOMAP=all
 out=$(mktemp)
 status=0
-xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner" tests/FileTransporter.Tests/bin/Debug/net48/FileTransporter.Tests.dll -noshadow "$@" 2>&1 | tee "$out" || status=$?
+(cd "$HOME" && xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner" "$tests" -noshadow "$@") 2>&1 | tee "$out" || status=$?
 line=$(grep -o 'Total: [0-9]*, Errors: [0-9]*, Failed: [0-9]*, Skipped: [0-9]*' "$out" | tail -n 1)
 read -r total errors failed skipped <<<"$(echo "$line" | tr -dc '0-9 ' | tr -s ' ')"
 echo "tests: $((total - errors - failed - skipped)) passed, $((errors + failed)) failed, $skipped skipped"

@@ -13,19 +13,22 @@ namespace FileTransporter.Tests
         private readonly Process process;
         public readonly int Port;
         public readonly string Root;
+        public readonly System.Text.StringBuilder Output = new System.Text.StringBuilder();
 
         private Server(string module, string arguments)
         {
             Root = NewFolder();
             Port = FreePort();
-            process = Process.Start(new ProcessStartInfo("/usr/bin/python3", "-m " + module + " " + string.Format(arguments, Port, Root))
+            var start = new ProcessStartInfo("/usr/bin/python3", "-m " + module + " " + string.Format(arguments, Port, Root))
             {
                 UseShellExecute = false,
                 RedirectStandardError = true,
                 RedirectStandardOutput = true,
                 WorkingDirectory = Root
-            });
-            process.ErrorDataReceived += (s, e) => { };
+            };
+            start.EnvironmentVariables["PYTHONUNBUFFERED"] = "1";
+            process = Process.Start(start);
+            process.OutputDataReceived += (s, e) => { lock (Output) Output.AppendLine(e.Data); };
             process.BeginErrorReadLine();
             process.BeginOutputReadLine();
             for (int i = 0; i < 100; i++)
@@ -46,6 +49,12 @@ namespace FileTransporter.Tests
         public static Server Ftp()
         {
             return new Server("pyftpdlib", "-i 127.0.0.1 -p {0} -d {1} -w -u user -P pass");
+        }
+
+        // Prints each message it receives.
+        public static Server Smtp()
+        {
+            return new Server("aiosmtpd", "-n -l 127.0.0.1:{0}");
         }
 
         public static Server Http()
