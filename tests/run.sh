@@ -8,6 +8,8 @@ tests=$PWD/tests/FileTransporter.Tests/bin/Debug/net48/FileTransporter.Tests.dll
 # The settings live in the per-user user.config under HOME, and the program writes Errors.log
 # into its working folder: the tests get a home of their own, and work in it.
 export HOME=$(mktemp -d) MONO_IOMAP=all
+# The version check reads the program's site: its host name is pointed at a local server.
+grep -q ' symetro.example$' /etc/hosts || echo '127.0.0.1 symetro.example' >> /etc/hosts
 out=$(mktemp)
 status=0
 (cd "$HOME" && xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner" "$tests" -noshadow "$@") 2>&1 | tee "$out" || status=$?

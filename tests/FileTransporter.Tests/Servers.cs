@@ -15,10 +15,10 @@ namespace FileTransporter.Tests
         public readonly string Root;
         public readonly System.Text.StringBuilder Output = new System.Text.StringBuilder();
 
-        private Server(string module, string arguments)
+        private Server(string module, string arguments, int port = 0)
         {
             Root = NewFolder();
-            Port = FreePort();
+            Port = port == 0 ? FreePort() : port;
             var start = new ProcessStartInfo("/usr/bin/python3", "-m " + module + " " + string.Format(arguments, Port, Root))
             {
                 UseShellExecute = false,
@@ -57,9 +57,9 @@ namespace FileTransporter.Tests
             return new Server("aiosmtpd", "-n -l 127.0.0.1:{0}");
         }
 
-        public static Server Http()
+        public static Server Http(int port = 0)
         {
-            return new Server("http.server", "{0} --bind 127.0.0.1 --directory {1}");
+            return new Server("http.server", "{0} --bind 127.0.0.1 --directory {1}", port);
         }
 
         public string Url(string scheme)
