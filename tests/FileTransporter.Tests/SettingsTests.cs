@@ -73,5 +73,20 @@ namespace FileTransporter.Tests
             Get<CheckBox>(form, "запуск_задачі_04").Checked = false;
             form.Dispose();
         }
+
+        [Fact]
+        public void AutostartItemWritesAndRemovesTheRunValue()
+        {
+            var form = NewForm();
+            var item = Get<ToolStripMenuItem>(form, "АвтозавантаженняПрограмиToolStripMenuItem");
+            string key = (string)Get(form, "regloc"), name = (string)Get(form, "regname");
+            item.PerformClick();
+            Assert.Equal(Get(form, "filepath"), Microsoft.Win32.Registry.GetValue(key, name, null));
+            Assert.True(Settings.startup);
+            item.PerformClick();
+            Assert.Null(Microsoft.Win32.Registry.GetValue(key, name, null));
+            Assert.False(Settings.startup);
+            form.Dispose();
+        }
     }
 }
