@@ -81,6 +81,23 @@ namespace FileTransporter.Tests
         }
 
         [Fact]
+        public void AfterTheFirstRunTheTaskWaitsForItsInterval()
+        {
+            string source = Source("a.txt"), target = Server.NewFolder();
+            var form = Task1("PC", source, "PC", target);
+            Run(form);
+            File.WriteAllText(Path.Combine(source, "b.txt"), "b");
+            Set(form, "пройдено_тіків_01", 59);
+            Call(form, "Копіювання_переміщенння_01");
+            Assert.Equal(new[] { "a.txt" }, Files(target));
+            Set(form, "пройдено_тіків_01", 60);
+            Call(form, "Копіювання_переміщенння_01");
+            Assert.Equal(new[] { "a.txt", "b.txt" }, Files(target));
+            Assert.Equal(0, (int)Get(form, "пройдено_тіків_01"));
+            form.Dispose();
+        }
+
+        [Fact]
         public void MoveTakesOnlyMatchingFilesAndRemovesThemFromTheSource()
         {
             string source = Source("a.txt", "b.log"), target = Server.NewFolder();
