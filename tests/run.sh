@@ -3,7 +3,8 @@
 set -euo pipefail
 cd "$(dirname "$0")/.."
 dotnet build tests/FileTransporter.Tests -nologo -v q
-runner=$(ls -d "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
+packages=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')
+runner=$(ls -d "$packages"/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 tests=$PWD/tests/FileTransporter.Tests/bin/Debug/net48/FileTransporter.Tests.dll
 # The settings live in the per-user user.config under HOME, and the program writes Errors.log
 # into its working folder: the tests get a home of their own, and work in it.
