@@ -6,24 +6,27 @@ namespace FileTransporter.My.Resources
 {
     internal static class Resources
     {
+        private static readonly Bitmap blank = new Bitmap(16, 16);
+        private static readonly Icon blankIcon = Icon.FromHandle(blank.GetHicon());
+
         internal static Bitmap _ON
         {
-            get { return new Bitmap(16, 16); }
+            get { return blank; }
         }
 
         internal static Bitmap _OFF
         {
-            get { return new Bitmap(16, 16); }
+            get { return blank; }
         }
 
         internal static Icon FileTransporter
         {
-            get { return Icon.FromHandle(new Bitmap(16, 16).GetHicon()); }
+            get { return blankIcon; }
         }
 
         internal static Icon FileTransporter_work
         {
-            get { return Icon.FromHandle(new Bitmap(16, 16).GetHicon()); }
+            get { return blankIcon; }
         }
     }
 }
