@@ -616,7 +616,7 @@ namespace FileTransporter
             ComboBox_вхід_01.Enabled = true;
             CheckBox_папка_дата_01.Enabled = true;
             CheckBox_перезапис_01.Enabled = true;
-            DateTimePicker01.Enabled = true;
+            DateTimePicker01.Enabled = CheckBox_задати_час_01.Checked;
             CheckBox_задати_час_01.Enabled = true;
             TextBox_host_out_01.ReadOnly = false;
             TextBox_ftp_user_out_01.ReadOnly = false;
@@ -660,7 +660,7 @@ namespace FileTransporter
             ComboBox_вхід_02.Enabled = true;
             CheckBox_папка_дата_02.Enabled = true;
             CheckBox_перезапис_02.Enabled = true;
-            DateTimePicker02.Enabled = true;
+            DateTimePicker02.Enabled = CheckBox_задати_час_02.Checked;
             CheckBox_задати_час_02.Enabled = true;
             TextBox_host_out_02.ReadOnly = false;
             TextBox_ftp_user_out_02.ReadOnly = false;
@@ -704,7 +704,7 @@ namespace FileTransporter
             ComboBox_вхід_03.Enabled = true;
             CheckBox_папка_дата_03.Enabled = true;
             CheckBox_перезапис_03.Enabled = true;
-            DateTimePicker03.Enabled = true;
+            DateTimePicker03.Enabled = CheckBox_задати_час_03.Checked;
             CheckBox_задати_час_03.Enabled = true;
             TextBox_host_out_03.ReadOnly = false;
             TextBox_ftp_user_out_03.ReadOnly = false;
@@ -748,7 +748,7 @@ namespace FileTransporter
             ComboBox_вхід_04.Enabled = true;
             CheckBox_папка_дата_04.Enabled = true;
             CheckBox_перезапис_04.Enabled = true;
-            DateTimePicker04.Enabled = true;
+            DateTimePicker04.Enabled = CheckBox_задати_час_04.Checked;
             CheckBox_задати_час_04.Enabled = true;
             TextBox_host_out_04.ReadOnly = false;
             TextBox_ftp_user_out_04.ReadOnly = false;
@@ -792,7 +792,7 @@ namespace FileTransporter
             ComboBox_вхід_05.Enabled = true;
             CheckBox_папка_дата_05.Enabled = true;
             CheckBox_перезапис_05.Enabled = true;
-            DateTimePicker05.Enabled = true;
+            DateTimePicker05.Enabled = CheckBox_задати_час_05.Checked;
             CheckBox_задати_час_05.Enabled = true;
             TextBox_host_out_05.ReadOnly = false;
             TextBox_ftp_user_out_05.ReadOnly = false;
@@ -836,7 +836,7 @@ namespace FileTransporter
             ComboBox_вхід_06.Enabled = true;
             CheckBox_папка_дата_06.Enabled = true;
             CheckBox_перезапис_06.Enabled = true;
-            DateTimePicker06.Enabled = true;
+            DateTimePicker06.Enabled = CheckBox_задати_час_06.Checked;
             CheckBox_задати_час_06.Enabled = true;
             TextBox_host_out_06.ReadOnly = false;
             TextBox_ftp_user_out_06.ReadOnly = false;
@@ -880,7 +880,7 @@ namespace FileTransporter
             ComboBox_вхід_07.Enabled = true;
             CheckBox_папка_дата_07.Enabled = true;
             CheckBox_перезапис_07.Enabled = true;
-            DateTimePicker07.Enabled = true;
+            DateTimePicker07.Enabled = CheckBox_задати_час_07.Checked;
             CheckBox_задати_час_07.Enabled = true;
             TextBox_host_out_07.ReadOnly = false;
             TextBox_ftp_user_out_07.ReadOnly = false;
@@ -924,7 +924,7 @@ namespace FileTransporter
             ComboBox_вхід_08.Enabled = true;
             CheckBox_папка_дата_08.Enabled = true;
             CheckBox_перезапис_08.Enabled = true;
-            DateTimePicker08.Enabled = true;
+            DateTimePicker08.Enabled = CheckBox_задати_час_08.Checked;
             CheckBox_задати_час_08.Enabled = true;
             TextBox_host_out_08.ReadOnly = false;
             TextBox_ftp_user_out_08.ReadOnly = false;
@@ -968,7 +968,7 @@ namespace FileTransporter
             ComboBox_вхід_09.Enabled = true;
             CheckBox_папка_дата_09.Enabled = true;
             CheckBox_перезапис_09.Enabled = true;
-            DateTimePicker09.Enabled = true;
+            DateTimePicker09.Enabled = CheckBox_задати_час_09.Checked;
             CheckBox_задати_час_09.Enabled = true;
             TextBox_host_out_09.ReadOnly = false;
             TextBox_ftp_user_out_09.ReadOnly = false;
@@ -1012,7 +1012,7 @@ namespace FileTransporter
             ComboBox_вхід_10.Enabled = true;
             CheckBox_папка_дата_10.Enabled = true;
             CheckBox_перезапис_10.Enabled = true;
-            DateTimePicker10.Enabled = true;
+            DateTimePicker10.Enabled = CheckBox_задати_час_10.Checked;
             CheckBox_задати_час_10.Enabled = true;
             TextBox_host_out_10.ReadOnly = false;
             TextBox_ftp_user_out_10.ReadOnly = false;

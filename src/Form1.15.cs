@@ -379,6 +379,37 @@ namespace FileTransporter
             Список_FTP(ListBox_вхід_10, TextBox_вхід_папка_10.Text, TextBox_ftp_user_in_10.Text, TextBox_ftp_password_in_10.Text, null);
         }
 
+        // Timers whose tick is being handled now.
+        private readonly List<object> таймери_в_роботі = new List<object>();
+
+        /// <summary>
+        /// Runs a task's tick on the UI thread, one at a time: a tick that comes while the
+        /// previous one of the same timer is still being handled is dropped, and so is a tick of
+        /// a timer that was stopped, also when it was stopped while the tick waited for the UI.
+        /// </summary>
+        private void Виконати_тік(object таймер, Action дія)
+        {
+            lock (таймери_в_роботі)
+            {
+                if (таймери_в_роботі.Contains(таймер) || !((System.Timers.Timer)таймер).Enabled)
+                    return;
+                таймери_в_роботі.Add(таймер);
+            }
+            try
+            {
+                Invoke(new Action(() =>
+                {
+                    if (((System.Timers.Timer)таймер).Enabled)
+                        дія();
+                }));
+            }
+            finally
+            {
+                lock (таймери_в_роботі)
+                    таймери_в_роботі.Remove(таймер);
+            }
+        }
+
         /// <summary>
         /// 0: nothing to do on this tick; 1: reread the lists; 2: run the task.
         /// </summary>
@@ -498,6 +529,8 @@ namespace FileTransporter
                     return;
                 }
             }
+            // Files skipped because they exist don't advance the bar; a finished run leaves it full.
+            прогрес.Value = прогрес.Maximum;
         }
 
         /// <summary>

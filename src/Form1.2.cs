@@ -417,8 +417,8 @@ namespace FileTransporter
         /// System.Timers.Timer raises Elapsed on a thread-pool thread, so the tick counter is
         /// bumped with Interlocked and the copy/move work is marshalled onto the UI thread with
         /// Invoke. Invoke blocks this pool thread until the UI thread has finished the run. This
-        /// handler serves task 1 only: it always advances пройдено_тіків_01 and always runs the
-        /// task 1 action.
+        /// handler serves task 1 only: it always advances пройдено_тіків_01; Виконати_тік drops
+        /// the tick of a stopped timer and a tick that comes while the previous one runs.
         /// </summary>
         private void TimerTick(object sender, System.Timers.ElapsedEventArgs e)
         {
@@ -426,7 +426,7 @@ namespace FileTransporter
             System.Threading.Interlocked.Increment(ref пройдено_тіків_01);
 
             // Запуск основних дій
-            Invoke(new Action(Копіювання_переміщенння_01));
+            Виконати_тік(sender, Копіювання_переміщенння_01);
         }
 
 

@@ -15,7 +15,7 @@ namespace FileTransporter
         private void TimerTick_02(object sender, System.Timers.ElapsedEventArgs e)
         {
             пройдено_тіків_02 += 1;
-            this.Invoke(new Action(Копіювання_переміщенння_02));
+            Виконати_тік(sender, Копіювання_переміщенння_02);
         }
 
         /// <summary>
@@ -291,12 +291,12 @@ namespace FileTransporter
         /// The timer raises Elapsed on a thread-pool thread, so the tick is counted there and the
         /// copy or move work is handed to the UI thread with Invoke. Invoke waits until that work
         /// returns, so a long run holds this timer thread while AutoReset keeps raising further
-        /// ticks on other threads.
+        /// ticks on other threads; Виконати_тік drops those.
         /// </summary>
         private void TimerTick_03(object sender, System.Timers.ElapsedEventArgs e)
         {
             пройдено_тіків_03 += 1;
-            this.Invoke(new Action(Копіювання_переміщенння_03));
+            Виконати_тік(sender, Копіювання_переміщенння_03);
         }
 
         private void ComboBox_інтервал_4_SelectedIndexChanged(object sender, EventArgs e)
@@ -527,7 +527,7 @@ namespace FileTransporter
         private void TimerTick_04(object sender, System.Timers.ElapsedEventArgs e)
         {
             пройдено_тіків_04 += 1;
-            this.Invoke(new Action(Копіювання_переміщенння_04));
+            Виконати_тік(sender, Копіювання_переміщенння_04);
         }
 
         private void ComboBox_інтервал_5_SelectedIndexChanged(object sender, EventArgs e)

@@ -16,6 +16,9 @@ namespace FileTransporter
 
             if (запуск_задачі_05.Checked == false)
             {
+                Stop_05();
+                Кількість_активних_задач();
+                return;
             }
             else if (запуск_задачі_05.Checked)
             {
@@ -166,14 +169,14 @@ namespace FileTransporter
 
         /// <summary>
         /// Runs on a thread-pool thread. Invoke marshals the copy/move work to the UI thread and
-        /// blocks this thread until that work finishes, so ticks that arrive during a long transfer
-        /// wait in line.
+        /// blocks this thread until that work finishes; ticks that arrive during a long transfer
+        /// are dropped.
         /// </summary>
         private void TimerTick_05(object sender, System.Timers.ElapsedEventArgs e)
         {
             // checked makes an overflow of the tick counter throw instead of wrapping around.
             пройдено_тіків_05 = checked(пройдено_тіків_05 + 1);
-            Invoke((Action)Копіювання_переміщенння_05);
+            Виконати_тік(sender, Копіювання_переміщенння_05);
         }
 
         /// <summary>
@@ -245,6 +248,9 @@ namespace FileTransporter
 
             if (запуск_задачі_06.Checked == false)
             {
+                Stop_06();
+                Кількість_активних_задач();
+                return;
             }
             else if (запуск_задачі_06.Checked)
             {
@@ -382,7 +388,7 @@ namespace FileTransporter
         private void TimerTick_06(object sender, System.Timers.ElapsedEventArgs e)
         {
             пройдено_тіків_06 = checked(пройдено_тіків_06 + 1);
-            Invoke((Action)Копіювання_переміщенння_06);
+            Виконати_тік(sender, Копіювання_переміщенння_06);
         }
 
         private void ComboBox_інтервал_7_SelectedIndexChanged(object sender, EventArgs e)

@@ -262,7 +262,7 @@ namespace FileTransporter
         private void TimerTick_07(object sender, System.Timers.ElapsedEventArgs e)
         {
             пройдено_тіків_07 += 1;
-            this.Invoke(new System.Action(Копіювання_переміщенння_07));
+            Виконати_тік(sender, Копіювання_переміщенння_07);
         }
 
         /// <summary>
@@ -504,7 +504,7 @@ namespace FileTransporter
         private void TimerTick_08(object sender, System.Timers.ElapsedEventArgs e)
         {
             пройдено_тіків_08 += 1;
-            this.Invoke(new System.Action(Копіювання_переміщенння_08));
+            Виконати_тік(sender, Копіювання_переміщенння_08);
         }
 
         /// <summary>

@@ -174,7 +174,7 @@ namespace FileTransporter
         private void TimerTick_09(object sender, System.Timers.ElapsedEventArgs e)
         {
             пройдено_тіків_09 = checked(пройдено_тіків_09 + 1);
-            Invoke(new Action(Копіювання_переміщенння_09));
+            Виконати_тік(sender, Копіювання_переміщенння_09);
         }
 
 
@@ -388,7 +388,7 @@ namespace FileTransporter
         private void TimerTick_10(object sender, System.Timers.ElapsedEventArgs e)
         {
             пройдено_тіків_10 = checked(пройдено_тіків_10 + 1);
-            Invoke(new Action(Копіювання_переміщенння_10));
+            Виконати_тік(sender, Копіювання_переміщенння_10);
         }
 
         private void Button_перечитати_10_Click(object sender, EventArgs e)

@@ -81,6 +81,45 @@ namespace FileTransporter.Tests
         }
 
         [Fact]
+        public void UncheckingTask5StopsIt()
+        {
+            var form = NewForm();
+            Get<TextBox>(form, "TextBox_вих_папка_05").Text = Source("a.txt");
+            Get<TextBox>(form, "TextBox_вхід_папка_05").Text = Server.NewFolder();
+            Get<CheckBox>(form, "запуск_задачі_05").Checked = true;
+            Assert.Equal("ON", Get<Label>(form, "Label_стан_05").Text);
+            Get<CheckBox>(form, "запуск_задачі_05").Checked = false;
+            Assert.Equal("OFF", Get<Label>(form, "Label_стан_05").Text);
+            Assert.False(Get<System.Timers.Timer>(form, "таймер_05").Enabled);
+            Assert.False(Settings.task_05);
+            Assert.False(Get<DateTimePicker>(form, "DateTimePicker05").Enabled);
+            form.Dispose();
+        }
+
+        // A tick that comes while another is handled is dropped; one that waited and one that
+        // comes after the stop do nothing.
+        [Fact]
+        public void TicksWhileOneRunsOrAfterTheStopDoNothing()
+        {
+            string source = Source("a.txt"), target = Server.NewFolder();
+            var form = Task1("PC", source, "PC", target);
+            var handle = form.Handle;
+            Get<CheckBox>(form, "запуск_задачі_01").Checked = true;
+            var timer = Get<System.Timers.Timer>(form, "таймер_01");
+            var waiting = System.Threading.Tasks.Task.Run(() => Call(form, "TimerTick", timer, null));
+            System.Threading.Thread.Sleep(300);
+            var second = System.Threading.Tasks.Task.Run(() => Call(form, "TimerTick", timer, null));
+            Assert.True(second.Wait(3000));
+
+            Get<CheckBox>(form, "запуск_задачі_01").Checked = false;
+            while (!waiting.IsCompleted)
+                Application.DoEvents();
+            Call(form, "TimerTick", timer, null);
+            Assert.Empty(Files(target));
+            form.Dispose();
+        }
+
+        [Fact]
         public void AfterTheFirstRunTheTaskWaitsForItsInterval()
         {
             string source = Source("a.txt"), target = Server.NewFolder();
@@ -118,6 +157,8 @@ namespace FileTransporter.Tests
             var form = Task1("PC", source, "PC", target);
             Run(form);
             Assert.Equal("old", File.ReadAllText(Path.Combine(target, "a.txt")));
+            var bar = Get<ProgressBar>(form, "ProgressBar01");
+            Assert.Equal(bar.Maximum, bar.Value);
             Get<CheckBox>(form, "CheckBox_перезапис_01").Checked = true;
             Run(form);
             Assert.Equal("text of a.txt", File.ReadAllText(Path.Combine(target, "a.txt")));
