@@ -1100,5 +1100,55 @@ namespace FileTransporter
         {
             e.Graphics.DrawRectangle(SystemPens.ControlDark, e.CellBounds);
         }
+
+        private void TextBox_http_user_out_01_TextChanged(object sender, EventArgs e)
+        {
+            My.MySettingsProperty.Settings.http_user_out_01 = TextBox_http_user_out_01.Text;
+        }
+
+        private void TextBox_http_user_out_02_TextChanged(object sender, EventArgs e)
+        {
+            My.MySettingsProperty.Settings.http_user_out_02 = TextBox_http_user_out_02.Text;
+        }
+
+        private void TextBox_http_user_out_03_TextChanged(object sender, EventArgs e)
+        {
+            My.MySettingsProperty.Settings.http_user_out_03 = TextBox_http_user_out_03.Text;
+        }
+
+        private void TextBox_http_user_out_04_TextChanged(object sender, EventArgs e)
+        {
+            My.MySettingsProperty.Settings.http_user_out_04 = TextBox_http_user_out_04.Text;
+        }
+
+        private void TextBox_http_user_out_05_TextChanged(object sender, EventArgs e)
+        {
+            My.MySettingsProperty.Settings.http_user_out_05 = TextBox_http_user_out_05.Text;
+        }
+
+        private void TextBox_http_user_out_06_TextChanged(object sender, EventArgs e)
+        {
+            My.MySettingsProperty.Settings.http_user_out_06 = TextBox_http_user_out_06.Text;
+        }
+
+        private void TextBox_http_user_out_07_TextChanged(object sender, EventArgs e)
+        {
+            My.MySettingsProperty.Settings.http_user_out_07 = TextBox_http_user_out_07.Text;
+        }
+
+        private void TextBox_http_user_out_08_TextChanged(object sender, EventArgs e)
+        {
+            My.MySettingsProperty.Settings.http_user_out_08 = TextBox_http_user_out_08.Text;
+        }
+
+        private void TextBox_http_user_out_09_TextChanged(object sender, EventArgs e)
+        {
+            My.MySettingsProperty.Settings.http_user_out_09 = TextBox_http_user_out_09.Text;
+        }
+
+        private void TextBox_http_user_out_10_TextChanged(object sender, EventArgs e)
+        {
+            My.MySettingsProperty.Settings.http_user_out_10 = TextBox_http_user_out_10.Text;
+        }
     }
 }

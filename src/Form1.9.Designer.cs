@@ -554,7 +554,17 @@ namespace FileTransporter
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
+                EventHandler eventHandler = TextBox_http_user_out_01_TextChanged;
+                if (_TextBox_http_user_out_01 != null)
+                {
+                    _TextBox_http_user_out_01.TextChanged -= eventHandler;
+                }
+
                 _TextBox_http_user_out_01 = value;
+                if (_TextBox_http_user_out_01 != null)
+                {
+                    _TextBox_http_user_out_01.TextChanged += eventHandler;
+                }
             }
         }
 
@@ -568,7 +578,17 @@ namespace FileTransporter
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
+                EventHandler eventHandler = TextBox_http_user_out_02_TextChanged;
+                if (_TextBox_http_user_out_02 != null)
+                {
+                    _TextBox_http_user_out_02.TextChanged -= eventHandler;
+                }
+
                 _TextBox_http_user_out_02 = value;
+                if (_TextBox_http_user_out_02 != null)
+                {
+                    _TextBox_http_user_out_02.TextChanged += eventHandler;
+                }
             }
         }
 
@@ -582,7 +602,17 @@ namespace FileTransporter
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
+                EventHandler eventHandler = TextBox_http_user_out_03_TextChanged;
+                if (_TextBox_http_user_out_03 != null)
+                {
+                    _TextBox_http_user_out_03.TextChanged -= eventHandler;
+                }
+
                 _TextBox_http_user_out_03 = value;
+                if (_TextBox_http_user_out_03 != null)
+                {
+                    _TextBox_http_user_out_03.TextChanged += eventHandler;
+                }
             }
         }
 
@@ -596,7 +626,17 @@ namespace FileTransporter
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
+                EventHandler eventHandler = TextBox_http_user_out_04_TextChanged;
+                if (_TextBox_http_user_out_04 != null)
+                {
+                    _TextBox_http_user_out_04.TextChanged -= eventHandler;
+                }
+
                 _TextBox_http_user_out_04 = value;
+                if (_TextBox_http_user_out_04 != null)
+                {
+                    _TextBox_http_user_out_04.TextChanged += eventHandler;
+                }
             }
         }
 
@@ -610,7 +650,17 @@ namespace FileTransporter
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
+                EventHandler eventHandler = TextBox_http_user_out_05_TextChanged;
+                if (_TextBox_http_user_out_05 != null)
+                {
+                    _TextBox_http_user_out_05.TextChanged -= eventHandler;
+                }
+
                 _TextBox_http_user_out_05 = value;
+                if (_TextBox_http_user_out_05 != null)
+                {
+                    _TextBox_http_user_out_05.TextChanged += eventHandler;
+                }
             }
         }
 
@@ -624,7 +674,17 @@ namespace FileTransporter
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
+                EventHandler eventHandler = TextBox_http_user_out_06_TextChanged;
+                if (_TextBox_http_user_out_06 != null)
+                {
+                    _TextBox_http_user_out_06.TextChanged -= eventHandler;
+                }
+
                 _TextBox_http_user_out_06 = value;
+                if (_TextBox_http_user_out_06 != null)
+                {
+                    _TextBox_http_user_out_06.TextChanged += eventHandler;
+                }
             }
         }
 
@@ -638,7 +698,17 @@ namespace FileTransporter
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
+                EventHandler eventHandler = TextBox_http_user_out_07_TextChanged;
+                if (_TextBox_http_user_out_07 != null)
+                {
+                    _TextBox_http_user_out_07.TextChanged -= eventHandler;
+                }
+
                 _TextBox_http_user_out_07 = value;
+                if (_TextBox_http_user_out_07 != null)
+                {
+                    _TextBox_http_user_out_07.TextChanged += eventHandler;
+                }
             }
         }
 
@@ -652,7 +722,17 @@ namespace FileTransporter
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
+                EventHandler eventHandler = TextBox_http_user_out_08_TextChanged;
+                if (_TextBox_http_user_out_08 != null)
+                {
+                    _TextBox_http_user_out_08.TextChanged -= eventHandler;
+                }
+
                 _TextBox_http_user_out_08 = value;
+                if (_TextBox_http_user_out_08 != null)
+                {
+                    _TextBox_http_user_out_08.TextChanged += eventHandler;
+                }
             }
         }
 
@@ -666,7 +746,17 @@ namespace FileTransporter
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
+                EventHandler eventHandler = TextBox_http_user_out_09_TextChanged;
+                if (_TextBox_http_user_out_09 != null)
+                {
+                    _TextBox_http_user_out_09.TextChanged -= eventHandler;
+                }
+
                 _TextBox_http_user_out_09 = value;
+                if (_TextBox_http_user_out_09 != null)
+                {
+                    _TextBox_http_user_out_09.TextChanged += eventHandler;
+                }
             }
         }
 
@@ -680,7 +770,17 @@ namespace FileTransporter
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
+                EventHandler eventHandler = TextBox_http_user_out_10_TextChanged;
+                if (_TextBox_http_user_out_10 != null)
+                {
+                    _TextBox_http_user_out_10.TextChanged -= eventHandler;
+                }
+
                 _TextBox_http_user_out_10 = value;
+                if (_TextBox_http_user_out_10 != null)
+                {
+                    _TextBox_http_user_out_10.TextChanged += eventHandler;
+                }
             }
         }
 

@@ -33,6 +33,7 @@ namespace FileTransporter.Tests
             Get<ComboBox>(form, "ComboBox_вхід_02").Text = "FTP";
             Get<TextBox>(form, "TextBox_host_in_02").Text = "ftp://127.0.0.1:2121/";
             Get<TextBox>(form, "TextBox_ftp_password_in_02").Text = "pa55";
+            Get<TextBox>(form, "TextBox_http_user_out_02").Text = "webuser";
             Get<ComboBox>(form, "ComboBox_критерій_02").Text = "*.txt";
             Get<ComboBox>(form, "ComboBox_режим_02").Text = "move";
             Get<ComboBox>(form, "ComboBox_інтервал_02").Text = "30 min";
@@ -49,6 +50,7 @@ namespace FileTransporter.Tests
             Assert.Equal("FTP", Get<ComboBox>(form, "ComboBox_вхід_02").Text);
             Assert.Equal("ftp://127.0.0.1:2121/", Get<TextBox>(form, "TextBox_вхід_папка_02").Text);
             Assert.Equal("pa55", Get<TextBox>(form, "TextBox_ftp_password_in_02").Text);
+            Assert.Equal("webuser", Get<TextBox>(form, "TextBox_http_user_out_02").Text);
             Assert.Equal("*.txt", Get<ComboBox>(form, "ComboBox_критерій_02").Text);
             Assert.Equal("move", Get<ComboBox>(form, "ComboBox_режим_02").Text);
             Assert.Equal("30 min", Get<ComboBox>(form, "ComboBox_інтервал_02").Text);
