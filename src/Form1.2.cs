@@ -32,6 +32,11 @@ namespace FileTransporter
             // The FTP timeout is read once here, so a later change to the setting does not reach
             // this field.
             тайм_аут = FileTransporter.My.MySettingsProperty.Settings.ftp_timeout;
+            // Under Mono the settings are written to the file that its own provider names, which is
+            // not the one ConfigurationManager gives; that provider knows it once a setting was read.
+            Type провайдер = typeof(Uri).Assembly.GetType("System.Configuration.CustomizableFileSettingsProvider");
+            if (провайдер != null)
+                шлях_конфігурація = провайдер.GetProperty("UserLocalFullPath", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).GetValue(null);
             FileName = Application.StartupPath + "\\FileTransporter.key";
 
             всього_задач = 0;

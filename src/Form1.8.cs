@@ -320,14 +320,6 @@ namespace FileTransporter
                 {
                     case MsgBoxResult.Yes:
                         {
-                            System.IO.File.Copy(Conversions.ToString(шлях_конфігурація), Application.StartupPath + @"\user.config", true);
-                            // Upload config in base folder program
-                            if ((My.MySettingsProperty.Settings.language ?? "") == ("English"))
-                                Interaction.MsgBox("The configuration file is saved in the application folder.", MsgBoxStyle.Information);
-                            if ((My.MySettingsProperty.Settings.language ?? "") == ("Русский"))
-                                Interaction.MsgBox("Файл настроек сохранен в папке с программой.", MsgBoxStyle.Information);
-                            if ((My.MySettingsProperty.Settings.language ?? "") == ("Українська"))
-                                Interaction.MsgBox("Файл налаштувань збережений в папку з програмою.", MsgBoxStyle.Information);
                             break;
                         }
 
@@ -337,6 +329,15 @@ namespace FileTransporter
                         }
                 }
             }
+
+            System.IO.File.Copy(Conversions.ToString(шлях_конфігурація), Application.StartupPath + @"\user.config", true);
+            // Upload config in base folder program
+            if ((My.MySettingsProperty.Settings.language ?? "") == ("English"))
+                Interaction.MsgBox("The configuration file is saved in the application folder.", MsgBoxStyle.Information);
+            if ((My.MySettingsProperty.Settings.language ?? "") == ("Русский"))
+                Interaction.MsgBox("Файл настроек сохранен в папке с программой.", MsgBoxStyle.Information);
+            if ((My.MySettingsProperty.Settings.language ?? "") == ("Українська"))
+                Interaction.MsgBox("Файл налаштувань збережений в папку з програмою.", MsgBoxStyle.Information);
 
             Включення_завантаження_налаштувань();
         }

@@ -62,6 +62,27 @@ namespace FileTransporter.Tests
         }
 
         [Fact]
+        public void SaveCopiesTheSettingsToTheProgramFolderAndLoadBringsThemBack()
+        {
+            string saved = System.IO.Path.Combine(Application.StartupPath, "user.config");
+            System.IO.File.Delete(saved);
+            var form = NewForm();
+            Get<TextBox>(form, "TextBox_коментар_03").Text = "saved comment";
+            using (var dialogs = new Dialogs(DialogResult.Yes))
+            {
+                Get<ToolStripMenuItem>(form, "ЗберегтиНалаштуванняПрограмиToolStripMenuItem").PerformClick();
+                Assert.Equal(1, dialogs.Count);
+                Assert.Contains("saved comment", System.IO.File.ReadAllText(saved));
+
+                Get<TextBox>(form, "TextBox_коментар_03").Text = "changed";
+                Call(form, "ЗавантажитиНалаштуванняПрограмиToolStripMenuItem_Click", form, EventArgs.Empty);
+            }
+            Assert.Equal("saved comment", Settings.comment_03);
+            System.IO.File.Delete(saved);
+            form.Dispose();
+        }
+
+        [Fact]
         public void TaskSavedAsRunningStartsAgainAtLoad()
         {
             Settings.Reset();
