@@ -3080,6 +3080,7 @@ namespace FileTransporter
             this.ListView_errors.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] { this.ColumnHeader1, this.ColumnHeader2, this.ColumnHeader3, this.ColumnHeader4 });
             this.ListView_errors.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ListView_errors.FullRowSelect = true;
+            this.ListView_errors.MultiSelect = false;
             this.ListView_errors.View = System.Windows.Forms.View.Details;
             this.ListView_errors.Name = "ListView_errors";
             this.TabPage15.Controls.Add(this.ListView_errors);

@@ -37,6 +37,17 @@ namespace FileTransporter.Tests
             form.Dispose();
         }
 
+        // The text of the n-th message that the SMTP server received, once it has come.
+        private static string Mail(Server smtp, int n)
+        {
+            var deadline = DateTime.Now.AddSeconds(10);
+            while (smtp.Output.ToString().Split(new[] { "END MESSAGE" }, StringSplitOptions.None).Length <= n + 1 && DateTime.Now < deadline)
+                Thread.Sleep(100);
+            string mail = smtp.Output.ToString().Split(new[] { "END MESSAGE" }, StringSplitOptions.None)[n];
+            string body = mail.Substring(mail.IndexOf("\n\n") + 2).Replace("------------", "").Replace("\n", "").Trim();
+            return System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(body));
+        }
+
         [Fact]
         public void ErrorRowIsMailedWhenAsked()
         {
@@ -64,13 +75,16 @@ namespace FileTransporter.Tests
                 var errors = Get<ListView>(form, "ListView_errors");
                 Assert.Single(errors.Items);
                 Assert.Equal(4, Get<TabControl>(form, "TabControl2").SelectedIndex);
-                var deadline = DateTime.Now.AddSeconds(10);
-                while (!smtp.Output.ToString().Contains("END MESSAGE") && DateTime.Now < deadline)
-                    Thread.Sleep(100);
+                Assert.EndsWith(" Task №1 Output folder does not exist or is not available", Mail(smtp, 0));
                 string mail = smtp.Output.ToString();
                 Assert.Contains("Subject: Error", mail);
-                string body = mail.Substring(mail.IndexOf("\n\n") + 2).Replace("------------ END MESSAGE ------------", "").Replace("\n", "").Trim();
-                Assert.EndsWith(" Task №1 Output folder does not exist or is not available", System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(body)));
+
+                // A second, other error is mailed with its own text.
+                Get<TextBox>(form, "TextBox_вих_папка_01").Text = Server.NewFolder();
+                Get<TextBox>(form, "TextBox_вхід_папка_01").Text = "/nonexistent/target";
+                Set(form, "перше_виконання_01", true);
+                Call(form, "Копіювання_переміщенння_01");
+                Assert.EndsWith(" Task №1 The destination folder does not exist or is not available", Mail(smtp, 1));
                 Assert.Contains("admin@example.org", mail);
                 form.Dispose();
             }
