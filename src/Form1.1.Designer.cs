@@ -862,7 +862,7 @@ namespace FileTransporter
             this.ComboBox_інтервал_01.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.ComboBox_інтервал_01.Items.AddRange(new object[] { "1 min", "10 min", "30 min", "60 min", "180 min" });
             this.CheckBox_задати_час_01.Location = new System.Drawing.Point(455, 186);
-            this.CheckBox_задати_час_01.Size = new System.Drawing.Size(170, 24);
+            this.CheckBox_задати_час_01.AutoSize = true;
             this.CheckBox_задати_час_01.Name = "CheckBox_задати_час_01";
             this.CheckBox_задати_час_01.Text = "Виконати у вказаний час";
             this.DateTimePicker01.Location = new System.Drawing.Point(627, 186);
@@ -976,7 +976,7 @@ namespace FileTransporter
             this.ComboBox_інтервал_02.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.ComboBox_інтервал_02.Items.AddRange(new object[] { "1 min", "10 min", "30 min", "60 min", "180 min" });
             this.CheckBox_задати_час_02.Location = new System.Drawing.Point(455, 186);
-            this.CheckBox_задати_час_02.Size = new System.Drawing.Size(170, 24);
+            this.CheckBox_задати_час_02.AutoSize = true;
             this.CheckBox_задати_час_02.Name = "CheckBox_задати_час_02";
             this.CheckBox_задати_час_02.Text = "Виконати у вказаний час";
             this.DateTimePicker02.Location = new System.Drawing.Point(627, 186);
@@ -1090,7 +1090,7 @@ namespace FileTransporter
             this.ComboBox_інтервал_03.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.ComboBox_інтервал_03.Items.AddRange(new object[] { "1 min", "10 min", "30 min", "60 min", "180 min" });
             this.CheckBox_задати_час_03.Location = new System.Drawing.Point(455, 186);
-            this.CheckBox_задати_час_03.Size = new System.Drawing.Size(170, 24);
+            this.CheckBox_задати_час_03.AutoSize = true;
             this.CheckBox_задати_час_03.Name = "CheckBox_задати_час_03";
             this.CheckBox_задати_час_03.Text = "Виконати у вказаний час";
             this.DateTimePicker03.Location = new System.Drawing.Point(627, 186);
@@ -1204,7 +1204,7 @@ namespace FileTransporter
             this.ComboBox_інтервал_04.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.ComboBox_інтервал_04.Items.AddRange(new object[] { "1 min", "10 min", "30 min", "60 min", "180 min" });
             this.CheckBox_задати_час_04.Location = new System.Drawing.Point(455, 186);
-            this.CheckBox_задати_час_04.Size = new System.Drawing.Size(170, 24);
+            this.CheckBox_задати_час_04.AutoSize = true;
             this.CheckBox_задати_час_04.Name = "CheckBox_задати_час_04";
             this.CheckBox_задати_час_04.Text = "Виконати у вказаний час";
             this.DateTimePicker04.Location = new System.Drawing.Point(627, 186);
@@ -1318,7 +1318,7 @@ namespace FileTransporter
             this.ComboBox_інтервал_05.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.ComboBox_інтервал_05.Items.AddRange(new object[] { "1 min", "10 min", "30 min", "60 min", "180 min" });
             this.CheckBox_задати_час_05.Location = new System.Drawing.Point(455, 186);
-            this.CheckBox_задати_час_05.Size = new System.Drawing.Size(170, 24);
+            this.CheckBox_задати_час_05.AutoSize = true;
             this.CheckBox_задати_час_05.Name = "CheckBox_задати_час_05";
             this.CheckBox_задати_час_05.Text = "Виконати у вказаний час";
             this.DateTimePicker05.Location = new System.Drawing.Point(627, 186);
@@ -1432,7 +1432,7 @@ namespace FileTransporter
             this.ComboBox_інтервал_06.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.ComboBox_інтервал_06.Items.AddRange(new object[] { "1 min", "10 min", "30 min", "60 min", "180 min" });
             this.CheckBox_задати_час_06.Location = new System.Drawing.Point(455, 186);
-            this.CheckBox_задати_час_06.Size = new System.Drawing.Size(170, 24);
+            this.CheckBox_задати_час_06.AutoSize = true;
             this.CheckBox_задати_час_06.Name = "CheckBox_задати_час_06";
             this.CheckBox_задати_час_06.Text = "Виконати у вказаний час";
             this.DateTimePicker06.Location = new System.Drawing.Point(627, 186);
@@ -1546,7 +1546,7 @@ namespace FileTransporter
             this.ComboBox_інтервал_07.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.ComboBox_інтервал_07.Items.AddRange(new object[] { "1 min", "10 min", "30 min", "60 min", "180 min" });
             this.CheckBox_задати_час_07.Location = new System.Drawing.Point(455, 186);
-            this.CheckBox_задати_час_07.Size = new System.Drawing.Size(170, 24);
+            this.CheckBox_задати_час_07.AutoSize = true;
             this.CheckBox_задати_час_07.Name = "CheckBox_задати_час_07";
             this.CheckBox_задати_час_07.Text = "Виконати у вказаний час";
             this.DateTimePicker07.Location = new System.Drawing.Point(627, 186);
@@ -1660,7 +1660,7 @@ namespace FileTransporter
             this.ComboBox_інтервал_08.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.ComboBox_інтервал_08.Items.AddRange(new object[] { "1 min", "10 min", "30 min", "60 min", "180 min" });
             this.CheckBox_задати_час_08.Location = new System.Drawing.Point(455, 186);
-            this.CheckBox_задати_час_08.Size = new System.Drawing.Size(170, 24);
+            this.CheckBox_задати_час_08.AutoSize = true;
             this.CheckBox_задати_час_08.Name = "CheckBox_задати_час_08";
             this.CheckBox_задати_час_08.Text = "Виконати у вказаний час";
             this.DateTimePicker08.Location = new System.Drawing.Point(627, 186);
@@ -1774,7 +1774,7 @@ namespace FileTransporter
             this.ComboBox_інтервал_09.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.ComboBox_інтервал_09.Items.AddRange(new object[] { "1 min", "10 min", "30 min", "60 min", "180 min" });
             this.CheckBox_задати_час_09.Location = new System.Drawing.Point(455, 186);
-            this.CheckBox_задати_час_09.Size = new System.Drawing.Size(170, 24);
+            this.CheckBox_задати_час_09.AutoSize = true;
             this.CheckBox_задати_час_09.Name = "CheckBox_задати_час_09";
             this.CheckBox_задати_час_09.Text = "Виконати у вказаний час";
             this.DateTimePicker09.Location = new System.Drawing.Point(627, 186);
@@ -1888,7 +1888,7 @@ namespace FileTransporter
             this.ComboBox_інтервал_10.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.ComboBox_інтервал_10.Items.AddRange(new object[] { "1 min", "10 min", "30 min", "60 min", "180 min" });
             this.CheckBox_задати_час_10.Location = new System.Drawing.Point(455, 186);
-            this.CheckBox_задати_час_10.Size = new System.Drawing.Size(170, 24);
+            this.CheckBox_задати_час_10.AutoSize = true;
             this.CheckBox_задати_час_10.Name = "CheckBox_задати_час_10";
             this.CheckBox_задати_час_10.Text = "Виконати у вказаний час";
             this.DateTimePicker10.Location = new System.Drawing.Point(627, 186);

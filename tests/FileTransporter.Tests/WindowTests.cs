@@ -74,10 +74,15 @@ namespace FileTransporter.Tests
             Get<ToolStripMenuItem>(form, "EnglishToolStripMenuItem").PerformClick();
             Assert.Equal("English", Settings.language);
             Assert.Equal("Settings", Get<ToolStripMenuItem>(form, "НалаштуванняToolStripMenuItem").Text);
+            Assert.Equal("Task 1", Get<TabPage>(form, "TabPage1").Text);
+            Assert.Equal("Task 10", Get<TabPage>(form, "TabPage6").Text);
+            Assert.Equal("Start task", Get<CheckBox>(form, "запуск_задачі_07").Text);
             Assert.False(Get<ToolStripMenuItem>(form, "РусскийToolStripMenuItem").Checked);
             Get<ToolStripMenuItem>(form, "УкраїнськаToolStripMenuItem").PerformClick();
             Assert.Equal("Українська", Settings.language);
             Assert.Equal("Налаштування", Get<ToolStripMenuItem>(form, "НалаштуванняToolStripMenuItem").Text);
+            Assert.Equal("Задача 1", Get<TabPage>(form, "TabPage1").Text);
+            Assert.Equal("Виконати задачу", Get<CheckBox>(form, "запуск_задачі_07").Text);
             form.Dispose();
         }
     }
