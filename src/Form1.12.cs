@@ -611,7 +611,7 @@ namespace FileTransporter
             Button_вхід_папка_01.Enabled = Operators.CompareString(ComboBox_вхід_01.Text, "PC", false) == 0;
             ComboBox_критерій_01.Enabled = Operators.CompareString(ComboBox_вих_01.Text, "HTTP", false) != 0;
             ComboBox_режим_01.Enabled = Operators.CompareString(ComboBox_вих_01.Text, "HTTP", false) != 0;
-            ComboBox_інтервал_01.Enabled = true;
+            ComboBox_інтервал_01.Enabled = !CheckBox_задати_час_01.Checked;
             ComboBox_вих_01.Enabled = true;
             ComboBox_вхід_01.Enabled = true;
             CheckBox_папка_дата_01.Enabled = true;
@@ -655,7 +655,7 @@ namespace FileTransporter
             Button_вхід_папка_02.Enabled = Operators.CompareString(ComboBox_вхід_02.Text, "PC", false) == 0;
             ComboBox_критерій_02.Enabled = Operators.CompareString(ComboBox_вих_02.Text, "HTTP", false) != 0;
             ComboBox_режим_02.Enabled = Operators.CompareString(ComboBox_вих_02.Text, "HTTP", false) != 0;
-            ComboBox_інтервал_02.Enabled = true;
+            ComboBox_інтервал_02.Enabled = !CheckBox_задати_час_02.Checked;
             ComboBox_вих_02.Enabled = true;
             ComboBox_вхід_02.Enabled = true;
             CheckBox_папка_дата_02.Enabled = true;
@@ -699,7 +699,7 @@ namespace FileTransporter
             Button_вхід_папка_03.Enabled = Operators.CompareString(ComboBox_вхід_03.Text, "PC", false) == 0;
             ComboBox_критерій_03.Enabled = Operators.CompareString(ComboBox_вих_03.Text, "HTTP", false) != 0;
             ComboBox_режим_03.Enabled = Operators.CompareString(ComboBox_вих_03.Text, "HTTP", false) != 0;
-            ComboBox_інтервал_03.Enabled = true;
+            ComboBox_інтервал_03.Enabled = !CheckBox_задати_час_03.Checked;
             ComboBox_вих_03.Enabled = true;
             ComboBox_вхід_03.Enabled = true;
             CheckBox_папка_дата_03.Enabled = true;
@@ -743,7 +743,7 @@ namespace FileTransporter
             Button_вхід_папка_04.Enabled = Operators.CompareString(ComboBox_вхід_04.Text, "PC", false) == 0;
             ComboBox_критерій_04.Enabled = Operators.CompareString(ComboBox_вих_04.Text, "HTTP", false) != 0;
             ComboBox_режим_04.Enabled = Operators.CompareString(ComboBox_вих_04.Text, "HTTP", false) != 0;
-            ComboBox_інтервал_04.Enabled = true;
+            ComboBox_інтервал_04.Enabled = !CheckBox_задати_час_04.Checked;
             ComboBox_вих_04.Enabled = true;
             ComboBox_вхід_04.Enabled = true;
             CheckBox_папка_дата_04.Enabled = true;
@@ -787,7 +787,7 @@ namespace FileTransporter
             Button_вхід_папка_05.Enabled = Operators.CompareString(ComboBox_вхід_05.Text, "PC", false) == 0;
             ComboBox_критерій_05.Enabled = Operators.CompareString(ComboBox_вих_05.Text, "HTTP", false) != 0;
             ComboBox_режим_05.Enabled = Operators.CompareString(ComboBox_вих_05.Text, "HTTP", false) != 0;
-            ComboBox_інтервал_05.Enabled = true;
+            ComboBox_інтервал_05.Enabled = !CheckBox_задати_час_05.Checked;
             ComboBox_вих_05.Enabled = true;
             ComboBox_вхід_05.Enabled = true;
             CheckBox_папка_дата_05.Enabled = true;
@@ -831,7 +831,7 @@ namespace FileTransporter
             Button_вхід_папка_06.Enabled = Operators.CompareString(ComboBox_вхід_06.Text, "PC", false) == 0;
             ComboBox_критерій_06.Enabled = Operators.CompareString(ComboBox_вих_06.Text, "HTTP", false) != 0;
             ComboBox_режим_06.Enabled = Operators.CompareString(ComboBox_вих_06.Text, "HTTP", false) != 0;
-            ComboBox_інтервал_06.Enabled = true;
+            ComboBox_інтервал_06.Enabled = !CheckBox_задати_час_06.Checked;
             ComboBox_вих_06.Enabled = true;
             ComboBox_вхід_06.Enabled = true;
             CheckBox_папка_дата_06.Enabled = true;
@@ -875,7 +875,7 @@ namespace FileTransporter
             Button_вхід_папка_07.Enabled = Operators.CompareString(ComboBox_вхід_07.Text, "PC", false) == 0;
             ComboBox_критерій_07.Enabled = Operators.CompareString(ComboBox_вих_07.Text, "HTTP", false) != 0;
             ComboBox_режим_07.Enabled = Operators.CompareString(ComboBox_вих_07.Text, "HTTP", false) != 0;
-            ComboBox_інтервал_07.Enabled = true;
+            ComboBox_інтервал_07.Enabled = !CheckBox_задати_час_07.Checked;
             ComboBox_вих_07.Enabled = true;
             ComboBox_вхід_07.Enabled = true;
             CheckBox_папка_дата_07.Enabled = true;
@@ -919,7 +919,7 @@ namespace FileTransporter
             Button_вхід_папка_08.Enabled = Operators.CompareString(ComboBox_вхід_08.Text, "PC", false) == 0;
             ComboBox_критерій_08.Enabled = Operators.CompareString(ComboBox_вих_08.Text, "HTTP", false) != 0;
             ComboBox_режим_08.Enabled = Operators.CompareString(ComboBox_вих_08.Text, "HTTP", false) != 0;
-            ComboBox_інтервал_08.Enabled = true;
+            ComboBox_інтервал_08.Enabled = !CheckBox_задати_час_08.Checked;
             ComboBox_вих_08.Enabled = true;
             ComboBox_вхід_08.Enabled = true;
             CheckBox_папка_дата_08.Enabled = true;
@@ -963,7 +963,7 @@ namespace FileTransporter
             Button_вхід_папка_09.Enabled = Operators.CompareString(ComboBox_вхід_09.Text, "PC", false) == 0;
             ComboBox_критерій_09.Enabled = Operators.CompareString(ComboBox_вих_09.Text, "HTTP", false) != 0;
             ComboBox_режим_09.Enabled = Operators.CompareString(ComboBox_вих_09.Text, "HTTP", false) != 0;
-            ComboBox_інтервал_09.Enabled = true;
+            ComboBox_інтервал_09.Enabled = !CheckBox_задати_час_09.Checked;
             ComboBox_вих_09.Enabled = true;
             ComboBox_вхід_09.Enabled = true;
             CheckBox_папка_дата_09.Enabled = true;
@@ -1007,7 +1007,7 @@ namespace FileTransporter
             Button_вхід_папка_10.Enabled = Operators.CompareString(ComboBox_вхід_10.Text, "PC", false) == 0;
             ComboBox_критерій_10.Enabled = Operators.CompareString(ComboBox_вих_10.Text, "HTTP", false) != 0;
             ComboBox_режим_10.Enabled = Operators.CompareString(ComboBox_вих_10.Text, "HTTP", false) != 0;
-            ComboBox_інтервал_10.Enabled = true;
+            ComboBox_інтервал_10.Enabled = !CheckBox_задати_час_10.Checked;
             ComboBox_вих_10.Enabled = true;
             ComboBox_вхід_10.Enabled = true;
             CheckBox_папка_дата_10.Enabled = true;
