@@ -391,7 +391,7 @@ namespace FileTransporter
 
         private void Button_вих_папка_8_Click(object sender, EventArgs e)
         {
-            FolderBrowserDialog15.ShowDialog();
+            if (FolderBrowserDialog15.ShowDialog() != DialogResult.OK) return;
             TextBox_вих_папка_08.Text = FolderBrowserDialog15.SelectedPath;
             My.MySettingsProperty.Settings.out_08 = FolderBrowserDialog15.SelectedPath;
             Перечитати_вихідну_папку_08();
@@ -412,7 +412,7 @@ namespace FileTransporter
 
         private void Button_вих_папка_9_Click(object sender, EventArgs e)
         {
-            FolderBrowserDialog17.ShowDialog();
+            if (FolderBrowserDialog17.ShowDialog() != DialogResult.OK) return;
             TextBox_вих_папка_09.Text = FolderBrowserDialog17.SelectedPath;
             My.MySettingsProperty.Settings.out_09 = FolderBrowserDialog17.SelectedPath;
             Перечитати_вихідну_папку_09();
@@ -433,7 +433,7 @@ namespace FileTransporter
 
         private void Button_вих_папка_10_Click(object sender, EventArgs e)
         {
-            FolderBrowserDialog19.ShowDialog();
+            if (FolderBrowserDialog19.ShowDialog() != DialogResult.OK) return;
             TextBox_вих_папка_10.Text = FolderBrowserDialog19.SelectedPath;
             My.MySettingsProperty.Settings.out_10 = FolderBrowserDialog19.SelectedPath;
             Перечитати_вихідну_папку_10();
@@ -526,7 +526,7 @@ namespace FileTransporter
 
         private void Button_вих_папка_1_Click(object sender, EventArgs e)
         {
-            FolderBrowserDialog1.ShowDialog();
+            if (FolderBrowserDialog1.ShowDialog() != DialogResult.OK) return;
             TextBox_вих_папка_01.Text = FolderBrowserDialog1.SelectedPath;
             My.MySettingsProperty.Settings.out_01 = FolderBrowserDialog1.SelectedPath;
             Перечитати_вихідну_папку_01();
@@ -535,7 +535,7 @@ namespace FileTransporter
 
         private void Button_вих_папка_2_Click(object sender, EventArgs e)
         {
-            FolderBrowserDialog3.ShowDialog();
+            if (FolderBrowserDialog3.ShowDialog() != DialogResult.OK) return;
             TextBox_вих_папка_02.Text = FolderBrowserDialog3.SelectedPath;
             My.MySettingsProperty.Settings.out_02 = FolderBrowserDialog3.SelectedPath;
             Перечитати_вихідну_папку_02();
@@ -544,7 +544,7 @@ namespace FileTransporter
 
         private void Button_вих_папка_3_Click(object sender, EventArgs e)
         {
-            FolderBrowserDialog5.ShowDialog();
+            if (FolderBrowserDialog5.ShowDialog() != DialogResult.OK) return;
             TextBox_вих_папка_03.Text = FolderBrowserDialog5.SelectedPath;
             My.MySettingsProperty.Settings.out_03 = FolderBrowserDialog5.SelectedPath;
             Перечитати_вихідну_папку_03();
@@ -553,7 +553,7 @@ namespace FileTransporter
 
         private void Button_вих_папка_4_Click(object sender, EventArgs e)
         {
-            FolderBrowserDialog7.ShowDialog();
+            if (FolderBrowserDialog7.ShowDialog() != DialogResult.OK) return;
             TextBox_вих_папка_04.Text = FolderBrowserDialog7.SelectedPath;
             My.MySettingsProperty.Settings.out_04 = FolderBrowserDialog7.SelectedPath;
             Перечитати_вихідну_папку_04();
@@ -562,7 +562,7 @@ namespace FileTransporter
 
         private void Button_вих_папка_5_Click(object sender, EventArgs e)
         {
-            FolderBrowserDialog9.ShowDialog();
+            if (FolderBrowserDialog9.ShowDialog() != DialogResult.OK) return;
             TextBox_вих_папка_05.Text = FolderBrowserDialog9.SelectedPath;
             My.MySettingsProperty.Settings.out_05 = FolderBrowserDialog9.SelectedPath;
             Перечитати_вихідну_папку_05();
@@ -571,7 +571,7 @@ namespace FileTransporter
 
         private void Button_вих_папка_6_Click(object sender, EventArgs e)
         {
-            FolderBrowserDialog11.ShowDialog();
+            if (FolderBrowserDialog11.ShowDialog() != DialogResult.OK) return;
             TextBox_вих_папка_06.Text = FolderBrowserDialog11.SelectedPath;
             My.MySettingsProperty.Settings.out_06 = FolderBrowserDialog11.SelectedPath;
             Перечитати_вихідну_папку_06();
@@ -580,7 +580,7 @@ namespace FileTransporter
 
         private void Button_вих_папка_7_Click(object sender, EventArgs e)
         {
-            FolderBrowserDialog13.ShowDialog();
+            if (FolderBrowserDialog13.ShowDialog() != DialogResult.OK) return;
             TextBox_вих_папка_07.Text = FolderBrowserDialog13.SelectedPath;
             My.MySettingsProperty.Settings.out_07 = FolderBrowserDialog13.SelectedPath;
             Перечитати_вихідну_папку_07();

@@ -191,7 +191,7 @@ namespace FileTransporter
         /// </summary>
         private void Button_вхід_папка_01_Click(object sender, EventArgs e)
         {
-            FolderBrowserDialog2.ShowDialog();
+            if (FolderBrowserDialog2.ShowDialog() != DialogResult.OK) return;
             TextBox_вхід_папка_01.Text = FolderBrowserDialog2.SelectedPath;
             FileTransporter.My.MySettingsProperty.Settings.in_01 = FolderBrowserDialog2.SelectedPath;
 
@@ -500,7 +500,7 @@ namespace FileTransporter
 
         private void Button_вхід_папка_02_Click_1(object sender, EventArgs e)
         {
-            FolderBrowserDialog4.ShowDialog();
+            if (FolderBrowserDialog4.ShowDialog() != DialogResult.OK) return;
 
             TextBox_вхід_папка_02.Text = FolderBrowserDialog4.SelectedPath;
             FileTransporter.My.MySettingsProperty.Settings.in_02 = FolderBrowserDialog4.SelectedPath;

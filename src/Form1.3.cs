@@ -48,13 +48,13 @@ namespace FileTransporter
         }
 
         /// <summary>
-        /// The dialog result is not checked, so after a cancel the field and setting receive
-        /// whatever SelectedPath already holds. The destination listing is then refreshed and the
+        /// A cancelled dialog changes nothing; a chosen folder goes into the field and the
+        /// setting. The destination listing is then refreshed and the
         /// tooltip shows the full saved path.
         /// </summary>
         private void Button_вхід_папка_03_Click_1(object sender, EventArgs e)
         {
-            FolderBrowserDialog6.ShowDialog();
+            if (FolderBrowserDialog6.ShowDialog() != DialogResult.OK) return;
             TextBox_вхід_папка_03.Text = FolderBrowserDialog6.SelectedPath;
             My.MySettingsProperty.Settings.in_03 = FolderBrowserDialog6.SelectedPath;
             Перечитати_вхідну_папку_03();
@@ -324,7 +324,7 @@ namespace FileTransporter
         /// </summary>
         private void Button_вхід_папка_04_Click_1(object sender, EventArgs e)
         {
-            FolderBrowserDialog8.ShowDialog();
+            if (FolderBrowserDialog8.ShowDialog() != DialogResult.OK) return;
             TextBox_вхід_папка_04.Text = FolderBrowserDialog8.SelectedPath;
             My.MySettingsProperty.Settings.in_04 = FolderBrowserDialog8.SelectedPath;
             Перечитати_вхідну_папку_04();
@@ -554,7 +554,7 @@ namespace FileTransporter
         /// </summary>
         private void Button_вхід_папка_5_Click_1(object sender, EventArgs e)
         {
-            FolderBrowserDialog10.ShowDialog();
+            if (FolderBrowserDialog10.ShowDialog() != DialogResult.OK) return;
             TextBox_вхід_папка_05.Text = FolderBrowserDialog10.SelectedPath;
             My.MySettingsProperty.Settings.in_05 = FolderBrowserDialog10.SelectedPath;
             Перечитати_вхідну_папку_05();

@@ -205,9 +205,8 @@ namespace FileTransporter
 
         private void Button_вхід_папка_6_Click_1(object sender, EventArgs e)
         {
-            // The dialog result is ignored, so Cancel still copies SelectedPath, which may be the
-            // previous path or empty, into the box and the settings.
-            FolderBrowserDialog12.ShowDialog();
+            // Cancel leaves the box and the settings as they were.
+            if (FolderBrowserDialog12.ShowDialog() != DialogResult.OK) return;
             TextBox_вхід_папка_06.Text = FolderBrowserDialog12.SelectedPath;
             My.MySettingsProperty.Settings.in_06 = FolderBrowserDialog12.SelectedPath;
             Перечитати_вхідну_папку_06();
@@ -411,7 +410,7 @@ namespace FileTransporter
 
         private void Button_вхід_папка_7_Click(object sender, EventArgs e)
         {
-            FolderBrowserDialog14.ShowDialog();
+            if (FolderBrowserDialog14.ShowDialog() != DialogResult.OK) return;
             TextBox_вхід_папка_07.Text = FolderBrowserDialog14.SelectedPath;
             My.MySettingsProperty.Settings.in_07 = FolderBrowserDialog14.SelectedPath;
             Перечитати_вхідну_папку_07();

@@ -508,12 +508,12 @@ namespace FileTransporter
         }
 
         /// <summary>
-        /// SelectedPath is taken after the dialog closes. It goes into the box and the settings,
+        /// SelectedPath is taken after the dialog closes with OK. It goes into the box and the settings,
         /// the input folder list is read again, and the tooltip shows the saved path.
         /// </summary>
         private void Button_вхід_папка_8_Click(object sender, EventArgs e)
         {
-            FolderBrowserDialog16.ShowDialog();
+            if (FolderBrowserDialog16.ShowDialog() != DialogResult.OK) return;
             TextBox_вхід_папка_08.Text = FolderBrowserDialog16.SelectedPath;
             My.MySettingsProperty.Settings.in_08 = FolderBrowserDialog16.SelectedPath;
             Перечитати_вхідну_папку_08();
@@ -589,7 +589,7 @@ namespace FileTransporter
         /// </summary>
         private void Button_вхід_папка_9_Click(object sender, EventArgs e)
         {
-            FolderBrowserDialog18.ShowDialog();
+            if (FolderBrowserDialog18.ShowDialog() != DialogResult.OK) return;
             TextBox_вхід_папка_09.Text = FolderBrowserDialog18.SelectedPath;
             My.MySettingsProperty.Settings.in_09 = FolderBrowserDialog18.SelectedPath;
             Перечитати_вхідну_папку_09();

@@ -120,15 +120,14 @@ namespace FileTransporter
                 System.Net.WebClient httpClient = new WebClient {
                     Proxy = null
                 };
-                // The whole response body becomes the remote version string. Any extra text in it,
-                // such as a trailing newline, takes part in the comparison below.
+                // The whole response body becomes the remote version string.
                 версія_на_сайті = httpClient.DownloadString(шлях_до_нової_версії);
 
-                // Versions are compared as plain text with an ordinal, case-sensitive comparison
-                // (the false argument), not as numbers. Only a site string that sorts after the
-                // local version string leads to the download offer. An equal or lower one shows
-                // the "latest version" message, so both strings must use the same format.
-                if (Operators.CompareString(версія_на_сайті, версія_програми, false) > 0)
+                // Versions are compared as numbers, part by part, with the spaces and line breaks
+                // around the site's string left out. Only a higher site version leads to the
+                // download offer; an equal or lower one shows the "latest version" message, and a
+                // string that is no version falls into the catch below.
+                if (new Version(версія_на_сайті.Trim()).CompareTo(new Version(версія_програми)) > 0)
                 {
                     // The language is matched against the exact strings "English", "Русский" and
                     // "Українська". Any other stored value means no dialog is shown, even though

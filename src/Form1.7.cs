@@ -237,10 +237,10 @@ namespace FileTransporter
         }
         private void Включення_завантаження_налаштувань()
         {
-            // The load option is enabled only when a user.config file exists in the current
-            // working directory and the stop button is hidden. The non-short-circuit & checks both
+            // The load option is enabled only when a user.config file exists in the program's
+            // folder and the stop button is hidden. The non-short-circuit & checks both
             // conditions every time.
-            if (File.Exists("user.config") & !Button_стоп.Visible)
+            if (File.Exists(Application.StartupPath + @"\user.config") & !Button_стоп.Visible)
                 ЗавантажитиНалаштуванняПрограмиToolStripMenuItem.Enabled = true;
             else
             {

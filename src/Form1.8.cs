@@ -307,7 +307,7 @@ namespace FileTransporter
         private void ЗберегтиНалаштуванняПрограмиToolStripMenuItem_Click(object sender, EventArgs e)
         {
             My.MySettingsProperty.Settings.Save();
-            if (System.IO.File.Exists("user.config"))
+            if (System.IO.File.Exists(Application.StartupPath + @"\user.config"))
             {
                 string Перезапис = "";
                 if ((My.MySettingsProperty.Settings.language ?? "") == ("Українська"))

@@ -218,7 +218,7 @@ namespace FileTransporter
 
         private void Button_вхід_папка_10_Click(object sender, EventArgs e)
         {
-            FolderBrowserDialog20.ShowDialog();
+            if (FolderBrowserDialog20.ShowDialog() != DialogResult.OK) return;
             TextBox_вхід_папка_10.Text = FolderBrowserDialog20.SelectedPath;
             My.MySettings.Default.in_10 = FolderBrowserDialog20.SelectedPath;
             Перечитати_вхідну_папку_10();

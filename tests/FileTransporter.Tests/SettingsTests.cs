@@ -30,6 +30,9 @@ namespace FileTransporter.Tests
             var form = NewForm();
             string folder = Server.NewFolder();
             Get<TextBox>(form, "TextBox_вих_папка_02").Text = folder;
+            Get<TextBox>(form, "TextBox_вхід_папка_01").Text = folder;
+            using (new Dialogs(DialogResult.Cancel))
+                Call(form, "Button_вхід_папка_01_Click", form, EventArgs.Empty);
             Get<ComboBox>(form, "ComboBox_вхід_02").Text = "FTP";
             Get<TextBox>(form, "TextBox_host_in_02").Text = "ftp://127.0.0.1:2121/";
             Get<TextBox>(form, "TextBox_ftp_password_in_02").Text = "pa55";
@@ -47,6 +50,7 @@ namespace FileTransporter.Tests
 
             form = NewForm(false);
             Assert.Equal(folder, Get<TextBox>(form, "TextBox_вих_папка_02").Text);
+            Assert.Equal(folder, Get<TextBox>(form, "TextBox_вхід_папка_01").Text);
             Assert.Equal("FTP", Get<ComboBox>(form, "ComboBox_вхід_02").Text);
             Assert.Equal("ftp://127.0.0.1:2121/", Get<TextBox>(form, "TextBox_вхід_папка_02").Text);
             Assert.Equal("pa55", Get<TextBox>(form, "TextBox_ftp_password_in_02").Text);
@@ -73,6 +77,9 @@ namespace FileTransporter.Tests
                 Get<ToolStripMenuItem>(form, "ЗберегтиНалаштуванняПрограмиToolStripMenuItem").PerformClick();
                 Assert.Equal(1, dialogs.Count);
                 Assert.Contains("saved comment", System.IO.File.ReadAllText(saved));
+                Assert.True(Get<ToolStripMenuItem>(form, "ЗавантажитиНалаштуванняПрограмиToolStripMenuItem").Enabled);
+                Get<ToolStripMenuItem>(form, "ЗберегтиНалаштуванняПрограмиToolStripMenuItem").PerformClick();
+                Assert.Equal(3, dialogs.Count);
 
                 Get<TextBox>(form, "TextBox_коментар_03").Text = "changed";
                 Call(form, "ЗавантажитиНалаштуванняПрограмиToolStripMenuItem_Click", form, EventArgs.Empty);
