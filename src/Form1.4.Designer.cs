@@ -52,32 +52,32 @@ namespace FileTransporter
             // визначаємо відправника та отримувача
             var mail = new global::System.Net.Mail.MailMessage();
             global::System.Net.Mail.SmtpClient SmtpServer;
-            var _with1 = new global::System.Net.Mail.SmtpClient(My.MySettings.Default.mail_smtp);
-            _with1.Port = My.MySettings.Default.mail_port;
-            _with1.Credentials = new global::System.Net.NetworkCredential(My.MySettings.Default.mail_login, Xor_crypt(My.MySettings.Default.mail_password, ключ_3));
-            SmtpServer = _with1;
-            mail.From = new global::System.Net.Mail.MailAddress(My.MySettings.Default.mail_out_name);
-            mail.To.Add(new global::System.Net.Mail.MailAddress(My.MySettings.Default.mail_in_name));
-            if (помилка)
-            {
-                mail.Subject = "Error";
-                mail.Body = повідомлення_на_пошту;
-            }
-            if (!помилка)
-            {
-                mail.Subject = "Test message from FileTransporter";
-                if (EnglishToolStripMenuItem.Checked)
-                    mail.Body = Conversions.ToString(DateAndTime.Today) + " " + Conversions.ToString(DateAndTime.TimeOfDay) + " This is a test message to E-mail from FileTransporter.";
-                if (РусскийToolStripMenuItem.Checked)
-                    mail.Body = Conversions.ToString(DateAndTime.Today) + " " + Conversions.ToString(DateAndTime.TimeOfDay) + " Это тестовое сообщение на электронную почту из программы FileTransporter.";
-                if (УкраїнськаToolStripMenuItem.Checked)
-                    mail.Body = Conversions.ToString(DateAndTime.Today) + " " + Conversions.ToString(DateAndTime.TimeOfDay) + " Це тестове повідомлення на електронну пошту з програми FileTransporter.";
-            }
-
-            SmtpServer.EnableSsl = My.MySettings.Default.mail_ssl; // Увімкнути SSL
-
             try
             {
+                var _with1 = new global::System.Net.Mail.SmtpClient(My.MySettings.Default.mail_smtp);
+                _with1.Port = My.MySettings.Default.mail_port;
+                _with1.Credentials = new global::System.Net.NetworkCredential(My.MySettings.Default.mail_login, Xor_crypt(My.MySettings.Default.mail_password, ключ_3));
+                SmtpServer = _with1;
+                mail.From = new global::System.Net.Mail.MailAddress(My.MySettings.Default.mail_out_name);
+                mail.To.Add(new global::System.Net.Mail.MailAddress(My.MySettings.Default.mail_in_name));
+                if (помилка)
+                {
+                    mail.Subject = "Error";
+                    mail.Body = повідомлення_на_пошту;
+                }
+                if (!помилка)
+                {
+                    mail.Subject = "Test message from FileTransporter";
+                    if (EnglishToolStripMenuItem.Checked)
+                        mail.Body = Conversions.ToString(DateAndTime.Today) + " " + Conversions.ToString(DateAndTime.TimeOfDay) + " This is a test message to E-mail from FileTransporter.";
+                    if (РусскийToolStripMenuItem.Checked)
+                        mail.Body = Conversions.ToString(DateAndTime.Today) + " " + Conversions.ToString(DateAndTime.TimeOfDay) + " Это тестовое сообщение на электронную почту из программы FileTransporter.";
+                    if (УкраїнськаToolStripMenuItem.Checked)
+                        mail.Body = Conversions.ToString(DateAndTime.Today) + " " + Conversions.ToString(DateAndTime.TimeOfDay) + " Це тестове повідомлення на електронну пошту з програми FileTransporter.";
+                }
+
+                SmtpServer.EnableSsl = My.MySettings.Default.mail_ssl; // Увімкнути SSL
+
                 SmtpServer.Timeout = My.MySettings.Default.ftp_timeout; // таймаут
 
                 SmtpServer.Send(mail);

@@ -86,6 +86,14 @@ namespace FileTransporter.Tests
                 Call(form, "Копіювання_переміщенння_01");
                 Assert.EndsWith(" Task №1 The destination folder does not exist or is not available", Mail(smtp, 1));
                 Assert.Contains("admin@example.org", mail);
+
+                // A recipient that is no address is reported as not sent.
+                Get<ToolStripTextBox>(form, "ToolStripTextBox_mail_in_name").Text = "admin";
+                using (var dialogs = new Dialogs(DialogResult.OK))
+                {
+                    Get<ToolStripMenuItem>(form, "ТестНалаштуваньEMailToolStripMenuItem").PerformClick();
+                    Assert.Equal(1, dialogs.Count);
+                }
                 form.Dispose();
             }
         }
