@@ -606,7 +606,7 @@ namespace FileTransporter
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = CheckBox01_CheckedChanged;
+				EventHandler value2 = CheckBox_задати_час_01_CheckedChanged;
 				var oCheckBox_задати_час_01 = _CheckBox_задати_час_01;
 				if (oCheckBox_задати_час_01 != null)
 				{
@@ -628,7 +628,7 @@ namespace FileTransporter
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = DateTimePicker1_ValueChanged;
+				EventHandler value2 = DateTimePicker01_ValueChanged;
 				var oDateTimePicker01 = _DateTimePicker01;
 				if (oDateTimePicker01 != null)
 				{
@@ -650,7 +650,7 @@ namespace FileTransporter
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = CheckBox02_CheckedChanged;
+				EventHandler value2 = CheckBox_задати_час_02_CheckedChanged;
 				var oCheckBox_задати_час_02 = _CheckBox_задати_час_02;
 				if (oCheckBox_задати_час_02 != null)
 				{
@@ -672,7 +672,7 @@ namespace FileTransporter
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = CheckBox03_CheckedChanged;
+				EventHandler value2 = CheckBox_задати_час_03_CheckedChanged;
 				var oCheckBox_задати_час_03 = _CheckBox_задати_час_03;
 				if (oCheckBox_задати_час_03 != null)
 				{
@@ -694,7 +694,7 @@ namespace FileTransporter
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = CheckBox04_CheckedChanged;
+				EventHandler value2 = CheckBox_задати_час_04_CheckedChanged;
 				var oCheckBox_задати_час_04 = _CheckBox_задати_час_04;
 				if (oCheckBox_задати_час_04 != null)
 				{
@@ -716,7 +716,7 @@ namespace FileTransporter
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = CheckBox05_CheckedChanged;
+				EventHandler value2 = CheckBox_задати_час_05_CheckedChanged;
 				var oCheckBox_задати_час_05 = _CheckBox_задати_час_05;
 				if (oCheckBox_задати_час_05 != null)
 				{
@@ -738,7 +738,7 @@ namespace FileTransporter
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = CheckBox06_CheckedChanged;
+				EventHandler value2 = CheckBox_задати_час_06_CheckedChanged;
 				var oCheckBox_задати_час_06 = _CheckBox_задати_час_06;
 				if (oCheckBox_задати_час_06 != null)
 				{
@@ -760,7 +760,7 @@ namespace FileTransporter
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = CheckBox07_CheckedChanged;
+				EventHandler value2 = CheckBox_задати_час_07_CheckedChanged;
 				var oCheckBox_задати_час_07 = _CheckBox_задати_час_07;
 				if (oCheckBox_задати_час_07 != null)
 				{
@@ -782,7 +782,7 @@ namespace FileTransporter
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = CheckBox08_CheckedChanged;
+				EventHandler value2 = CheckBox_задати_час_08_CheckedChanged;
 				var oCheckBox_задати_час_08 = _CheckBox_задати_час_08;
 				if (oCheckBox_задати_час_08 != null)
 				{
@@ -804,7 +804,7 @@ namespace FileTransporter
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = CheckBox09_CheckedChanged;
+				EventHandler value2 = CheckBox_задати_час_09_CheckedChanged;
 				var oCheckBox_задати_час_09 = _CheckBox_задати_час_09;
 				if (oCheckBox_задати_час_09 != null)
 				{
@@ -826,7 +826,7 @@ namespace FileTransporter
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = CheckBox10_CheckedChanged;
+				EventHandler value2 = CheckBox_задати_час_10_CheckedChanged;
 				var oCheckBox_задати_час_10 = _CheckBox_задати_час_10;
 				if (oCheckBox_задати_час_10 != null)
 				{

@@ -6,7 +6,7 @@ namespace FileTransporter
 {
     public partial class Form1 : System.Windows.Forms.Form
     {
-        private void CheckBox01_CheckedChanged(object sender, System.EventArgs e)
+        private void CheckBox_задати_час_01_CheckedChanged(object sender, System.EventArgs e)
         {
             if (CheckBox_задати_час_01.Checked)
             {
@@ -76,7 +76,7 @@ namespace FileTransporter
             Підраховуємо_різницю_часу_02();
         }
 
-        private void CheckBox02_CheckedChanged(object sender, System.EventArgs e)
+        private void CheckBox_задати_час_02_CheckedChanged(object sender, System.EventArgs e)
         {
             if (CheckBox_задати_час_02.Checked)
             {
@@ -146,7 +146,7 @@ namespace FileTransporter
             Підраховуємо_різницю_часу_03();
         }
 
-        private void CheckBox03_CheckedChanged(object sender, System.EventArgs e)
+        private void CheckBox_задати_час_03_CheckedChanged(object sender, System.EventArgs e)
         {
             if (CheckBox_задати_час_03.Checked)
             {
@@ -216,7 +216,7 @@ namespace FileTransporter
             Підраховуємо_різницю_часу_04();
         }
 
-        private void CheckBox04_CheckedChanged(object sender, System.EventArgs e)
+        private void CheckBox_задати_час_04_CheckedChanged(object sender, System.EventArgs e)
         {
             if (CheckBox_задати_час_04.Checked)
             {
@@ -286,7 +286,7 @@ namespace FileTransporter
             Підраховуємо_різницю_часу_05();
         }
 
-        private void CheckBox05_CheckedChanged(object sender, System.EventArgs e)
+        private void CheckBox_задати_час_05_CheckedChanged(object sender, System.EventArgs e)
         {
             if (CheckBox_задати_час_05.Checked)
             {
@@ -356,7 +356,7 @@ namespace FileTransporter
             Підраховуємо_різницю_часу_06();
         }
 
-        private void CheckBox06_CheckedChanged(object sender, System.EventArgs e)
+        private void CheckBox_задати_час_06_CheckedChanged(object sender, System.EventArgs e)
         {
             if (CheckBox_задати_час_06.Checked)
             {
@@ -426,7 +426,7 @@ namespace FileTransporter
             Підраховуємо_різницю_часу_07();
         }
 
-        private void CheckBox07_CheckedChanged(object sender, System.EventArgs e)
+        private void CheckBox_задати_час_07_CheckedChanged(object sender, System.EventArgs e)
         {
             if (CheckBox_задати_час_07.Checked)
             {
@@ -496,7 +496,7 @@ namespace FileTransporter
             Підраховуємо_різницю_часу_08();
         }
 
-        private void CheckBox08_CheckedChanged(object sender, System.EventArgs e)
+        private void CheckBox_задати_час_08_CheckedChanged(object sender, System.EventArgs e)
         {
             if (CheckBox_задати_час_08.Checked)
             {
@@ -566,7 +566,7 @@ namespace FileTransporter
             Підраховуємо_різницю_часу_09();
         }
 
-        private void CheckBox09_CheckedChanged(object sender, System.EventArgs e)
+        private void CheckBox_задати_час_09_CheckedChanged(object sender, System.EventArgs e)
         {
             if (CheckBox_задати_час_09.Checked)
             {

@@ -7,7 +7,7 @@ namespace FileTransporter;
 
 public partial class Form1 : Form
 {
-  private void CheckBox10_CheckedChanged(object sender, EventArgs e)
+  private void CheckBox_задати_час_10_CheckedChanged(object sender, EventArgs e)
   {
     if (CheckBox_задати_час_10.Checked)
     {

@@ -614,7 +614,7 @@ namespace FileTransporter
             Шлях_роботи();
         }
 
-        private void DateTimePicker1_ValueChanged(object sender, System.EventArgs e)
+        private void DateTimePicker01_ValueChanged(object sender, System.EventArgs e)
         {
             Підраховуємо_різницю_часу_01();
         }

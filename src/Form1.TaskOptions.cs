@@ -313,7 +313,7 @@ namespace FileTransporter
             }
         }
 
-        private void Button_стан_1_Click(object sender, System.EventArgs e)
+        private void Label_стан_1_Click(object sender, System.EventArgs e)
         {
             // переключення на першу вкладку інтерфейсу програми
             TabControl1.SelectedIndex = 0;
@@ -329,7 +329,7 @@ namespace FileTransporter
             MySettingsProperty.Settings.last_task = 1;
         }
 
-        private void BLabel_стан_3_Click(object sender, System.EventArgs e)
+        private void Label_стан_3_Click(object sender, System.EventArgs e)
         {
             // переключення на третю вкладку інтерфейсу програми
             TabControl1.SelectedIndex = 2;

@@ -549,7 +549,7 @@ namespace FileTransporter
         /// Same rule as for task 8. The tick progress and refresh period restart only when the tick
         /// count differs from the saved interval, and the value is saved after the comparison.
         /// </summary>
-        private void ComboBox27_SelectedIndexChanged(object sender, EventArgs e)
+        private void ComboBox_інтервал_09_SelectedIndexChanged(object sender, EventArgs e)
         {
             Підрахунок_заданих_тіків_09();
 

@@ -306,7 +306,7 @@ namespace FileTransporter
                         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
                         set
                         {
-                                EventHandler SelectedIndexChangedEventHandler = this.ComboBox27_SelectedIndexChanged;
+                                EventHandler SelectedIndexChangedEventHandler = this.ComboBox_інтервал_09_SelectedIndexChanged;
                                 var obj = _ComboBox_інтервал_09;
                                 if (obj != null)
                                 {

@@ -230,7 +230,7 @@ namespace FileTransporter
     /// together set it to true when the item is checked and to false otherwise, so each click
     /// leaves the setting in step with the item.
     /// </summary>
-    private void ПеревірятиДоступністьFTPсервераToolStripMenuItem_Click(
+    private void ПеревірятиДоступністьСерверівToolStripMenuItem_Click(
       object sender,
       EventArgs e)
     {
