@@ -162,63 +162,43 @@ namespace FileTransporter
         // The counter field is typed object, so the increment goes through Operators.AddObject
         // with a boxed 1. After the reset to 0 the sum stays numeric. With three green labels the
         // label shows "3".
-        ref object local = ref this.всього_задач;
-        object obj = local;
-        local = Operators.AddObject(obj, (object) 1);
+        this.всього_задач = Operators.AddObject(this.всього_задач, 1);
       }
       if (this.Label_стан_02.BackColor == Color.LimeGreen)
       {
-        ref object local = ref this.всього_задач;
-        object obj = local;
-        local = Operators.AddObject(obj, (object) 1);
+        this.всього_задач = Operators.AddObject(this.всього_задач, 1);
       }
       if (this.Label_стан_03.BackColor == Color.LimeGreen)
       {
-        ref object local = ref this.всього_задач;
-        object obj = local;
-        local = Operators.AddObject(obj, (object) 1);
+        this.всього_задач = Operators.AddObject(this.всього_задач, 1);
       }
       if (this.Label_стан_04.BackColor == Color.LimeGreen)
       {
-        ref object local = ref this.всього_задач;
-        object obj = local;
-        local = Operators.AddObject(obj, (object) 1);
+        this.всього_задач = Operators.AddObject(this.всього_задач, 1);
       }
       if (this.Label_стан_05.BackColor == Color.LimeGreen)
       {
-        ref object local = ref this.всього_задач;
-        object obj = local;
-        local = Operators.AddObject(obj, (object) 1);
+        this.всього_задач = Operators.AddObject(this.всього_задач, 1);
       }
       if (this.Label_стан_06.BackColor == Color.LimeGreen)
       {
-        ref object local = ref this.всього_задач;
-        object obj = local;
-        local = Operators.AddObject(obj, (object) 1);
+        this.всього_задач = Operators.AddObject(this.всього_задач, 1);
       }
       if (this.Label_стан_07.BackColor == Color.LimeGreen)
       {
-        ref object local = ref this.всього_задач;
-        object obj = local;
-        local = Operators.AddObject(obj, (object) 1);
+        this.всього_задач = Operators.AddObject(this.всього_задач, 1);
       }
       if (this.Label_стан_08.BackColor == Color.LimeGreen)
       {
-        ref object local = ref this.всього_задач;
-        object obj = local;
-        local = Operators.AddObject(obj, (object) 1);
+        this.всього_задач = Operators.AddObject(this.всього_задач, 1);
       }
       if (this.Label_стан_09.BackColor == Color.LimeGreen)
       {
-        ref object local = ref this.всього_задач;
-        object obj = local;
-        local = Operators.AddObject(obj, (object) 1);
+        this.всього_задач = Operators.AddObject(this.всього_задач, 1);
       }
       if (this.Label_стан_10.BackColor == Color.LimeGreen)
       {
-        ref object local = ref this.всього_задач;
-        object obj = local;
-        local = Operators.AddObject(obj, (object) 1);
+        this.всього_задач = Operators.AddObject(this.всього_задач, 1);
       }
       // Conversions.ToString formats the boxed number with the VB runtime rules. With no green
       // labels it shows "0".
@@ -248,7 +228,7 @@ namespace FileTransporter
     private void Перечитати_вихідну_папку_http_01()
     {
       this.ListBox_вихід_01.Items.Clear();
-      this.ListBox_вихід_01.Items.Add((object) this.TextBox_http_file_01.Text);
+      this.ListBox_вихід_01.Items.Add(this.TextBox_http_file_01.Text);
     }
 
     /// <summary>
@@ -258,7 +238,7 @@ namespace FileTransporter
     private void Перечитати_вихідну_папку_http_02()
     {
       this.ListBox_вихід_02.Items.Clear();
-      this.ListBox_вихід_02.Items.Add((object) this.TextBox_http_file_02.Text);
+      this.ListBox_вихід_02.Items.Add(this.TextBox_http_file_02.Text);
     }
 
     /// <summary>
@@ -267,7 +247,7 @@ namespace FileTransporter
     private void Перечитати_вихідну_папку_http_03()
     {
       this.ListBox_вихід_03.Items.Clear();
-      this.ListBox_вихід_03.Items.Add((object) this.TextBox_http_file_03.Text);
+      this.ListBox_вихід_03.Items.Add(this.TextBox_http_file_03.Text);
     }
 
     /// <summary>
@@ -276,7 +256,7 @@ namespace FileTransporter
     private void Перечитати_вихідну_папку_http_04()
     {
       this.ListBox_вихід_04.Items.Clear();
-      this.ListBox_вихід_04.Items.Add((object) this.TextBox_http_file_04.Text);
+      this.ListBox_вихід_04.Items.Add(this.TextBox_http_file_04.Text);
     }
 
     /// <summary>
@@ -285,7 +265,7 @@ namespace FileTransporter
     private void Перечитати_вихідну_папку_http_05()
     {
       this.ListBox_вихід_05.Items.Clear();
-      this.ListBox_вихід_05.Items.Add((object) this.TextBox_http_file_05.Text);
+      this.ListBox_вихід_05.Items.Add(this.TextBox_http_file_05.Text);
     }
 
     /// <summary>
@@ -294,7 +274,7 @@ namespace FileTransporter
     private void Перечитати_вихідну_папку_http_06()
     {
       this.ListBox_вихід_06.Items.Clear();
-      this.ListBox_вихід_06.Items.Add((object) this.TextBox_http_file_06.Text);
+      this.ListBox_вихід_06.Items.Add(this.TextBox_http_file_06.Text);
     }
 
     /// <summary>
@@ -303,7 +283,7 @@ namespace FileTransporter
     private void Перечитати_вихідну_папку_http_07()
     {
       this.ListBox_вихід_07.Items.Clear();
-      this.ListBox_вихід_07.Items.Add((object) this.TextBox_http_file_07.Text);
+      this.ListBox_вихід_07.Items.Add(this.TextBox_http_file_07.Text);
     }
 
     /// <summary>
@@ -312,7 +292,7 @@ namespace FileTransporter
     private void Перечитати_вихідну_папку_http_08()
     {
       this.ListBox_вихід_08.Items.Clear();
-      this.ListBox_вихід_08.Items.Add((object) this.TextBox_http_file_08.Text);
+      this.ListBox_вихід_08.Items.Add(this.TextBox_http_file_08.Text);
     }
 
     /// <summary>
@@ -321,7 +301,7 @@ namespace FileTransporter
     private void Перечитати_вихідну_папку_http_09()
     {
       this.ListBox_вихід_09.Items.Clear();
-      this.ListBox_вихід_09.Items.Add((object) this.TextBox_http_file_09.Text);
+      this.ListBox_вихід_09.Items.Add(this.TextBox_http_file_09.Text);
     }
 
     /// <summary>
@@ -330,7 +310,7 @@ namespace FileTransporter
     private void Перечитати_вихідну_папку_http_10()
     {
       this.ListBox_вихід_10.Items.Clear();
-      this.ListBox_вихід_10.Items.Add((object) this.TextBox_http_file_10.Text);
+      this.ListBox_вихід_10.Items.Add(this.TextBox_http_file_10.Text);
     }
 
     /// <summary>
