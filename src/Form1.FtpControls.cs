@@ -30,22 +30,18 @@ namespace FileTransporter
 				// The delegate is built once and used for both -= and +=. Removal matches by
 				// target and method, so a freshly built delegate for the same handler would also
 				// be removed; keeping one local just makes the pair plainly symmetric.
-				EventHandler value2 = Password_out_03_TextChanged;
-				// Reading the field into a local before the null test means the test and the
-				// unhook act on the same control, even if the field is reassigned in between.
-				TextBox textBox_ftp_password_out_ = _TextBox_ftp_password_out_03;
-				if (textBox_ftp_password_out_ != null)
+				EventHandler eventHandler = Password_out_03_TextChanged;
+				if (_TextBox_ftp_password_out_03 != null)
 				{
-					textBox_ftp_password_out_.TextChanged -= value2;
+					_TextBox_ftp_password_out_03.TextChanged -= eventHandler;
 				}
 				// The old control has already been unhooked by this point. If the new value is the
 				// same instance as the old one, the handler is removed and added back once, so it
 				// still ends up attached exactly once.
 				_TextBox_ftp_password_out_03 = value;
-				textBox_ftp_password_out_ = _TextBox_ftp_password_out_03;
-				if (textBox_ftp_password_out_ != null)
+				if (_TextBox_ftp_password_out_03 != null)
 				{
-					textBox_ftp_password_out_.TextChanged += value2;
+					_TextBox_ftp_password_out_03.TextChanged += eventHandler;
 				}
 			}
 		}
@@ -62,17 +58,15 @@ namespace FileTransporter
 				// The inbound host box for channel 03 is wired to its own handler. Each channel
 				// and each field (host, user, password, in or out) has a separate handler, so
 				// copying a block for a new channel means renaming both the field and the handler.
-				EventHandler value2 = Host_in_03_TextChanged;
-				TextBox textBox_host_in_ = _TextBox_host_in_03;
-				if (textBox_host_in_ != null)
+				EventHandler eventHandler = Host_in_03_TextChanged;
+				if (_TextBox_host_in_03 != null)
 				{
-					textBox_host_in_.TextChanged -= value2;
+					_TextBox_host_in_03.TextChanged -= eventHandler;
 				}
 				_TextBox_host_in_03 = value;
-				textBox_host_in_ = _TextBox_host_in_03;
-				if (textBox_host_in_ != null)
+				if (_TextBox_host_in_03 != null)
 				{
-					textBox_host_in_.TextChanged += value2;
+					_TextBox_host_in_03.TextChanged += eventHandler;
 				}
 			}
 		}
@@ -86,17 +80,15 @@ namespace FileTransporter
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Name_in_03_TextChanged;
-				TextBox textBox_ftp_user_in_ = _TextBox_ftp_user_in_03;
-				if (textBox_ftp_user_in_ != null)
+				EventHandler eventHandler = Name_in_03_TextChanged;
+				if (_TextBox_ftp_user_in_03 != null)
 				{
-					textBox_ftp_user_in_.TextChanged -= value2;
+					_TextBox_ftp_user_in_03.TextChanged -= eventHandler;
 				}
 				_TextBox_ftp_user_in_03 = value;
-				textBox_ftp_user_in_ = _TextBox_ftp_user_in_03;
-				if (textBox_ftp_user_in_ != null)
+				if (_TextBox_ftp_user_in_03 != null)
 				{
-					textBox_ftp_user_in_.TextChanged += value2;
+					_TextBox_ftp_user_in_03.TextChanged += eventHandler;
 				}
 			}
 		}
@@ -113,17 +105,15 @@ namespace FileTransporter
 				// Inbound password handlers carry a TextBox_ prefix, unlike Host_, Name_ and
 				// Password_out_ handlers. Search by this exact name when moving or renaming the
 				// handler.
-				EventHandler value2 = TextBox_password_in_03_TextChanged;
-				TextBox textBox_ftp_password_in_ = _TextBox_ftp_password_in_03;
-				if (textBox_ftp_password_in_ != null)
+				EventHandler eventHandler = TextBox_password_in_03_TextChanged;
+				if (_TextBox_ftp_password_in_03 != null)
 				{
-					textBox_ftp_password_in_.TextChanged -= value2;
+					_TextBox_ftp_password_in_03.TextChanged -= eventHandler;
 				}
 				_TextBox_ftp_password_in_03 = value;
-				textBox_ftp_password_in_ = _TextBox_ftp_password_in_03;
-				if (textBox_ftp_password_in_ != null)
+				if (_TextBox_ftp_password_in_03 != null)
 				{
-					textBox_ftp_password_in_.TextChanged += value2;
+					_TextBox_ftp_password_in_03.TextChanged += eventHandler;
 				}
 			}
 		}
@@ -140,17 +130,15 @@ namespace FileTransporter
 				// Outbound host box for channel 04. The handler is bound through the property, so
 				// replacing the control at run time keeps the TextChanged wiring with the new
 				// control.
-				EventHandler value2 = Host_out_04_TextChanged;
-				TextBox textBox_host_out_ = _TextBox_host_out_04;
-				if (textBox_host_out_ != null)
+				EventHandler eventHandler = Host_out_04_TextChanged;
+				if (_TextBox_host_out_04 != null)
 				{
-					textBox_host_out_.TextChanged -= value2;
+					_TextBox_host_out_04.TextChanged -= eventHandler;
 				}
 				_TextBox_host_out_04 = value;
-				textBox_host_out_ = _TextBox_host_out_04;
-				if (textBox_host_out_ != null)
+				if (_TextBox_host_out_04 != null)
 				{
-					textBox_host_out_.TextChanged += value2;
+					_TextBox_host_out_04.TextChanged += eventHandler;
 				}
 			}
 		}
@@ -164,17 +152,15 @@ namespace FileTransporter
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Name_out_04_TextChanged;
-				TextBox textBox_ftp_user_out_ = _TextBox_ftp_user_out_04;
-				if (textBox_ftp_user_out_ != null)
+				EventHandler eventHandler = Name_out_04_TextChanged;
+				if (_TextBox_ftp_user_out_04 != null)
 				{
-					textBox_ftp_user_out_.TextChanged -= value2;
+					_TextBox_ftp_user_out_04.TextChanged -= eventHandler;
 				}
 				_TextBox_ftp_user_out_04 = value;
-				textBox_ftp_user_out_ = _TextBox_ftp_user_out_04;
-				if (textBox_ftp_user_out_ != null)
+				if (_TextBox_ftp_user_out_04 != null)
 				{
-					textBox_ftp_user_out_.TextChanged += value2;
+					_TextBox_ftp_user_out_04.TextChanged += eventHandler;
 				}
 			}
 		}
@@ -188,17 +174,15 @@ namespace FileTransporter
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Password_out_04_TextChanged;
-				TextBox textBox_ftp_password_out_ = _TextBox_ftp_password_out_04;
-				if (textBox_ftp_password_out_ != null)
+				EventHandler eventHandler = Password_out_04_TextChanged;
+				if (_TextBox_ftp_password_out_04 != null)
 				{
-					textBox_ftp_password_out_.TextChanged -= value2;
+					_TextBox_ftp_password_out_04.TextChanged -= eventHandler;
 				}
 				_TextBox_ftp_password_out_04 = value;
-				textBox_ftp_password_out_ = _TextBox_ftp_password_out_04;
-				if (textBox_ftp_password_out_ != null)
+				if (_TextBox_ftp_password_out_04 != null)
 				{
-					textBox_ftp_password_out_.TextChanged += value2;
+					_TextBox_ftp_password_out_04.TextChanged += eventHandler;
 				}
 			}
 		}
@@ -212,17 +196,15 @@ namespace FileTransporter
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Host_in_04_TextChanged;
-				TextBox textBox_host_in_ = _TextBox_host_in_04;
-				if (textBox_host_in_ != null)
+				EventHandler eventHandler = Host_in_04_TextChanged;
+				if (_TextBox_host_in_04 != null)
 				{
-					textBox_host_in_.TextChanged -= value2;
+					_TextBox_host_in_04.TextChanged -= eventHandler;
 				}
 				_TextBox_host_in_04 = value;
-				textBox_host_in_ = _TextBox_host_in_04;
-				if (textBox_host_in_ != null)
+				if (_TextBox_host_in_04 != null)
 				{
-					textBox_host_in_.TextChanged += value2;
+					_TextBox_host_in_04.TextChanged += eventHandler;
 				}
 			}
 		}
@@ -236,17 +218,15 @@ namespace FileTransporter
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Name_in_04_TextChanged;
-				TextBox textBox_ftp_user_in_ = _TextBox_ftp_user_in_04;
-				if (textBox_ftp_user_in_ != null)
+				EventHandler eventHandler = Name_in_04_TextChanged;
+				if (_TextBox_ftp_user_in_04 != null)
 				{
-					textBox_ftp_user_in_.TextChanged -= value2;
+					_TextBox_ftp_user_in_04.TextChanged -= eventHandler;
 				}
 				_TextBox_ftp_user_in_04 = value;
-				textBox_ftp_user_in_ = _TextBox_ftp_user_in_04;
-				if (textBox_ftp_user_in_ != null)
+				if (_TextBox_ftp_user_in_04 != null)
 				{
-					textBox_ftp_user_in_.TextChanged += value2;
+					_TextBox_ftp_user_in_04.TextChanged += eventHandler;
 				}
 			}
 		}
@@ -260,17 +240,15 @@ namespace FileTransporter
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = TextBox_password_in_04_TextChanged;
-				TextBox textBox_ftp_password_in_ = _TextBox_ftp_password_in_04;
-				if (textBox_ftp_password_in_ != null)
+				EventHandler eventHandler = TextBox_password_in_04_TextChanged;
+				if (_TextBox_ftp_password_in_04 != null)
 				{
-					textBox_ftp_password_in_.TextChanged -= value2;
+					_TextBox_ftp_password_in_04.TextChanged -= eventHandler;
 				}
 				_TextBox_ftp_password_in_04 = value;
-				textBox_ftp_password_in_ = _TextBox_ftp_password_in_04;
-				if (textBox_ftp_password_in_ != null)
+				if (_TextBox_ftp_password_in_04 != null)
 				{
-					textBox_ftp_password_in_.TextChanged += value2;
+					_TextBox_ftp_password_in_04.TextChanged += eventHandler;
 				}
 			}
 		}
@@ -531,17 +509,15 @@ namespace FileTransporter
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				TableLayoutCellPaintEventHandler value2 = CellPaint;
-				TableLayoutPanel tableLayoutPanel = _TableLayoutPanel2;
-				if (tableLayoutPanel != null)
+				TableLayoutCellPaintEventHandler eventHandler = CellPaint;
+				if (_TableLayoutPanel2 != null)
 				{
-					tableLayoutPanel.CellPaint -= value2;
+					_TableLayoutPanel2.CellPaint -= eventHandler;
 				}
 				_TableLayoutPanel2 = value;
-				tableLayoutPanel = _TableLayoutPanel2;
-				if (tableLayoutPanel != null)
+				if (_TableLayoutPanel2 != null)
 				{
-					tableLayoutPanel.CellPaint += value2;
+					_TableLayoutPanel2.CellPaint += eventHandler;
 				}
 			}
 		}
@@ -562,17 +538,15 @@ namespace FileTransporter
 			{
 				// The inbound password box for channel 10 gets its own handler. Text edits in one
 				// channel's fields never raise another channel's handler.
-				EventHandler value2 = TextBox_password_in_10_TextChanged;
-				TextBox textBox_ftp_password_in_ = _TextBox_ftp_password_in_10;
-				if (textBox_ftp_password_in_ != null)
+				EventHandler eventHandler = TextBox_password_in_10_TextChanged;
+				if (_TextBox_ftp_password_in_10 != null)
 				{
-					textBox_ftp_password_in_.TextChanged -= value2;
+					_TextBox_ftp_password_in_10.TextChanged -= eventHandler;
 				}
 				_TextBox_ftp_password_in_10 = value;
-				textBox_ftp_password_in_ = _TextBox_ftp_password_in_10;
-				if (textBox_ftp_password_in_ != null)
+				if (_TextBox_ftp_password_in_10 != null)
 				{
-					textBox_ftp_password_in_.TextChanged += value2;
+					_TextBox_ftp_password_in_10.TextChanged += eventHandler;
 				}
 			}
 		}
@@ -586,17 +560,15 @@ namespace FileTransporter
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Name_in_10_TextChanged;
-				TextBox textBox_ftp_user_in_ = _TextBox_ftp_user_in_10;
-				if (textBox_ftp_user_in_ != null)
+				EventHandler eventHandler = Name_in_10_TextChanged;
+				if (_TextBox_ftp_user_in_10 != null)
 				{
-					textBox_ftp_user_in_.TextChanged -= value2;
+					_TextBox_ftp_user_in_10.TextChanged -= eventHandler;
 				}
 				_TextBox_ftp_user_in_10 = value;
-				textBox_ftp_user_in_ = _TextBox_ftp_user_in_10;
-				if (textBox_ftp_user_in_ != null)
+				if (_TextBox_ftp_user_in_10 != null)
 				{
-					textBox_ftp_user_in_.TextChanged += value2;
+					_TextBox_ftp_user_in_10.TextChanged += eventHandler;
 				}
 			}
 		}
@@ -610,17 +582,15 @@ namespace FileTransporter
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Host_in_10_TextChanged;
-				TextBox textBox_host_in_ = _TextBox_host_in_10;
-				if (textBox_host_in_ != null)
+				EventHandler eventHandler = Host_in_10_TextChanged;
+				if (_TextBox_host_in_10 != null)
 				{
-					textBox_host_in_.TextChanged -= value2;
+					_TextBox_host_in_10.TextChanged -= eventHandler;
 				}
 				_TextBox_host_in_10 = value;
-				textBox_host_in_ = _TextBox_host_in_10;
-				if (textBox_host_in_ != null)
+				if (_TextBox_host_in_10 != null)
 				{
-					textBox_host_in_.TextChanged += value2;
+					_TextBox_host_in_10.TextChanged += eventHandler;
 				}
 			}
 		}
@@ -637,17 +607,15 @@ namespace FileTransporter
 				// The outbound password box gets the Password_out_ handler for its channel number.
 				// Keep the number in the handler name matched to the field number when editing,
 				// because nothing else here ties them together.
-				EventHandler value2 = Password_out_10_TextChanged;
-				TextBox textBox_ftp_password_out_ = _TextBox_ftp_password_out_10;
-				if (textBox_ftp_password_out_ != null)
+				EventHandler eventHandler = Password_out_10_TextChanged;
+				if (_TextBox_ftp_password_out_10 != null)
 				{
-					textBox_ftp_password_out_.TextChanged -= value2;
+					_TextBox_ftp_password_out_10.TextChanged -= eventHandler;
 				}
 				_TextBox_ftp_password_out_10 = value;
-				textBox_ftp_password_out_ = _TextBox_ftp_password_out_10;
-				if (textBox_ftp_password_out_ != null)
+				if (_TextBox_ftp_password_out_10 != null)
 				{
-					textBox_ftp_password_out_.TextChanged += value2;
+					_TextBox_ftp_password_out_10.TextChanged += eventHandler;
 				}
 			}
 		}
@@ -661,17 +629,15 @@ namespace FileTransporter
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Name_out_10_TextChanged;
-				TextBox textBox_ftp_user_out_ = _TextBox_ftp_user_out_10;
-				if (textBox_ftp_user_out_ != null)
+				EventHandler eventHandler = Name_out_10_TextChanged;
+				if (_TextBox_ftp_user_out_10 != null)
 				{
-					textBox_ftp_user_out_.TextChanged -= value2;
+					_TextBox_ftp_user_out_10.TextChanged -= eventHandler;
 				}
 				_TextBox_ftp_user_out_10 = value;
-				textBox_ftp_user_out_ = _TextBox_ftp_user_out_10;
-				if (textBox_ftp_user_out_ != null)
+				if (_TextBox_ftp_user_out_10 != null)
 				{
-					textBox_ftp_user_out_.TextChanged += value2;
+					_TextBox_ftp_user_out_10.TextChanged += eventHandler;
 				}
 			}
 		}
@@ -685,17 +651,15 @@ namespace FileTransporter
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Host_out_10_TextChanged;
-				TextBox textBox_host_out_ = _TextBox_host_out_10;
-				if (textBox_host_out_ != null)
+				EventHandler eventHandler = Host_out_10_TextChanged;
+				if (_TextBox_host_out_10 != null)
 				{
-					textBox_host_out_.TextChanged -= value2;
+					_TextBox_host_out_10.TextChanged -= eventHandler;
 				}
 				_TextBox_host_out_10 = value;
-				textBox_host_out_ = _TextBox_host_out_10;
-				if (textBox_host_out_ != null)
+				if (_TextBox_host_out_10 != null)
 				{
-					textBox_host_out_.TextChanged += value2;
+					_TextBox_host_out_10.TextChanged += eventHandler;
 				}
 			}
 		}
@@ -713,17 +677,15 @@ namespace FileTransporter
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = TextBox_password_in_09_TextChanged;
-				TextBox textBox_ftp_password_in_ = _TextBox_ftp_password_in_09;
-				if (textBox_ftp_password_in_ != null)
+				EventHandler eventHandler = TextBox_password_in_09_TextChanged;
+				if (_TextBox_ftp_password_in_09 != null)
 				{
-					textBox_ftp_password_in_.TextChanged -= value2;
+					_TextBox_ftp_password_in_09.TextChanged -= eventHandler;
 				}
 				_TextBox_ftp_password_in_09 = value;
-				textBox_ftp_password_in_ = _TextBox_ftp_password_in_09;
-				if (textBox_ftp_password_in_ != null)
+				if (_TextBox_ftp_password_in_09 != null)
 				{
-					textBox_ftp_password_in_.TextChanged += value2;
+					_TextBox_ftp_password_in_09.TextChanged += eventHandler;
 				}
 			}
 		}
@@ -737,17 +699,15 @@ namespace FileTransporter
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Name_in_09_TextChanged;
-				TextBox textBox_ftp_user_in_ = _TextBox_ftp_user_in_09;
-				if (textBox_ftp_user_in_ != null)
+				EventHandler eventHandler = Name_in_09_TextChanged;
+				if (_TextBox_ftp_user_in_09 != null)
 				{
-					textBox_ftp_user_in_.TextChanged -= value2;
+					_TextBox_ftp_user_in_09.TextChanged -= eventHandler;
 				}
 				_TextBox_ftp_user_in_09 = value;
-				textBox_ftp_user_in_ = _TextBox_ftp_user_in_09;
-				if (textBox_ftp_user_in_ != null)
+				if (_TextBox_ftp_user_in_09 != null)
 				{
-					textBox_ftp_user_in_.TextChanged += value2;
+					_TextBox_ftp_user_in_09.TextChanged += eventHandler;
 				}
 			}
 		}
@@ -761,17 +721,15 @@ namespace FileTransporter
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Host_in_09_TextChanged;
-				TextBox textBox_host_in_ = _TextBox_host_in_09;
-				if (textBox_host_in_ != null)
+				EventHandler eventHandler = Host_in_09_TextChanged;
+				if (_TextBox_host_in_09 != null)
 				{
-					textBox_host_in_.TextChanged -= value2;
+					_TextBox_host_in_09.TextChanged -= eventHandler;
 				}
 				_TextBox_host_in_09 = value;
-				textBox_host_in_ = _TextBox_host_in_09;
-				if (textBox_host_in_ != null)
+				if (_TextBox_host_in_09 != null)
 				{
-					textBox_host_in_.TextChanged += value2;
+					_TextBox_host_in_09.TextChanged += eventHandler;
 				}
 			}
 		}
@@ -785,17 +743,15 @@ namespace FileTransporter
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Password_out_09_TextChanged;
-				TextBox textBox_ftp_password_out_ = _TextBox_ftp_password_out_09;
-				if (textBox_ftp_password_out_ != null)
+				EventHandler eventHandler = Password_out_09_TextChanged;
+				if (_TextBox_ftp_password_out_09 != null)
 				{
-					textBox_ftp_password_out_.TextChanged -= value2;
+					_TextBox_ftp_password_out_09.TextChanged -= eventHandler;
 				}
 				_TextBox_ftp_password_out_09 = value;
-				textBox_ftp_password_out_ = _TextBox_ftp_password_out_09;
-				if (textBox_ftp_password_out_ != null)
+				if (_TextBox_ftp_password_out_09 != null)
 				{
-					textBox_ftp_password_out_.TextChanged += value2;
+					_TextBox_ftp_password_out_09.TextChanged += eventHandler;
 				}
 			}
 		}
@@ -809,17 +765,15 @@ namespace FileTransporter
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Name_out_09_TextChanged;
-				TextBox textBox_ftp_user_out_ = _TextBox_ftp_user_out_09;
-				if (textBox_ftp_user_out_ != null)
+				EventHandler eventHandler = Name_out_09_TextChanged;
+				if (_TextBox_ftp_user_out_09 != null)
 				{
-					textBox_ftp_user_out_.TextChanged -= value2;
+					_TextBox_ftp_user_out_09.TextChanged -= eventHandler;
 				}
 				_TextBox_ftp_user_out_09 = value;
-				textBox_ftp_user_out_ = _TextBox_ftp_user_out_09;
-				if (textBox_ftp_user_out_ != null)
+				if (_TextBox_ftp_user_out_09 != null)
 				{
-					textBox_ftp_user_out_.TextChanged += value2;
+					_TextBox_ftp_user_out_09.TextChanged += eventHandler;
 				}
 			}
 		}
@@ -833,17 +787,15 @@ namespace FileTransporter
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Host_out_09_TextChanged;
-				TextBox textBox_host_out_ = _TextBox_host_out_09;
-				if (textBox_host_out_ != null)
+				EventHandler eventHandler = Host_out_09_TextChanged;
+				if (_TextBox_host_out_09 != null)
 				{
-					textBox_host_out_.TextChanged -= value2;
+					_TextBox_host_out_09.TextChanged -= eventHandler;
 				}
 				_TextBox_host_out_09 = value;
-				textBox_host_out_ = _TextBox_host_out_09;
-				if (textBox_host_out_ != null)
+				if (_TextBox_host_out_09 != null)
 				{
-					textBox_host_out_.TextChanged += value2;
+					_TextBox_host_out_09.TextChanged += eventHandler;
 				}
 			}
 		}
@@ -857,17 +809,15 @@ namespace FileTransporter
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = TextBox_password_in_08_TextChanged;
-				TextBox textBox_ftp_password_in_ = _TextBox_ftp_password_in_08;
-				if (textBox_ftp_password_in_ != null)
+				EventHandler eventHandler = TextBox_password_in_08_TextChanged;
+				if (_TextBox_ftp_password_in_08 != null)
 				{
-					textBox_ftp_password_in_.TextChanged -= value2;
+					_TextBox_ftp_password_in_08.TextChanged -= eventHandler;
 				}
 				_TextBox_ftp_password_in_08 = value;
-				textBox_ftp_password_in_ = _TextBox_ftp_password_in_08;
-				if (textBox_ftp_password_in_ != null)
+				if (_TextBox_ftp_password_in_08 != null)
 				{
-					textBox_ftp_password_in_.TextChanged += value2;
+					_TextBox_ftp_password_in_08.TextChanged += eventHandler;
 				}
 			}
 		}
@@ -881,17 +831,15 @@ namespace FileTransporter
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Name_in_08_TextChanged;
-				TextBox textBox_ftp_user_in_ = _TextBox_ftp_user_in_08;
-				if (textBox_ftp_user_in_ != null)
+				EventHandler eventHandler = Name_in_08_TextChanged;
+				if (_TextBox_ftp_user_in_08 != null)
 				{
-					textBox_ftp_user_in_.TextChanged -= value2;
+					_TextBox_ftp_user_in_08.TextChanged -= eventHandler;
 				}
 				_TextBox_ftp_user_in_08 = value;
-				textBox_ftp_user_in_ = _TextBox_ftp_user_in_08;
-				if (textBox_ftp_user_in_ != null)
+				if (_TextBox_ftp_user_in_08 != null)
 				{
-					textBox_ftp_user_in_.TextChanged += value2;
+					_TextBox_ftp_user_in_08.TextChanged += eventHandler;
 				}
 			}
 		}
@@ -905,17 +853,15 @@ namespace FileTransporter
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Host_in_08_TextChanged;
-				TextBox textBox_host_in_ = _TextBox_host_in_08;
-				if (textBox_host_in_ != null)
+				EventHandler eventHandler = Host_in_08_TextChanged;
+				if (_TextBox_host_in_08 != null)
 				{
-					textBox_host_in_.TextChanged -= value2;
+					_TextBox_host_in_08.TextChanged -= eventHandler;
 				}
 				_TextBox_host_in_08 = value;
-				textBox_host_in_ = _TextBox_host_in_08;
-				if (textBox_host_in_ != null)
+				if (_TextBox_host_in_08 != null)
 				{
-					textBox_host_in_.TextChanged += value2;
+					_TextBox_host_in_08.TextChanged += eventHandler;
 				}
 			}
 		}
@@ -929,17 +875,15 @@ namespace FileTransporter
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Password_out_08_TextChanged;
-				TextBox textBox_ftp_password_out_ = _TextBox_ftp_password_out_08;
-				if (textBox_ftp_password_out_ != null)
+				EventHandler eventHandler = Password_out_08_TextChanged;
+				if (_TextBox_ftp_password_out_08 != null)
 				{
-					textBox_ftp_password_out_.TextChanged -= value2;
+					_TextBox_ftp_password_out_08.TextChanged -= eventHandler;
 				}
 				_TextBox_ftp_password_out_08 = value;
-				textBox_ftp_password_out_ = _TextBox_ftp_password_out_08;
-				if (textBox_ftp_password_out_ != null)
+				if (_TextBox_ftp_password_out_08 != null)
 				{
-					textBox_ftp_password_out_.TextChanged += value2;
+					_TextBox_ftp_password_out_08.TextChanged += eventHandler;
 				}
 			}
 		}
@@ -953,17 +897,15 @@ namespace FileTransporter
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Name_out_08_TextChanged;
-				TextBox textBox_ftp_user_out_ = _TextBox_ftp_user_out_08;
-				if (textBox_ftp_user_out_ != null)
+				EventHandler eventHandler = Name_out_08_TextChanged;
+				if (_TextBox_ftp_user_out_08 != null)
 				{
-					textBox_ftp_user_out_.TextChanged -= value2;
+					_TextBox_ftp_user_out_08.TextChanged -= eventHandler;
 				}
 				_TextBox_ftp_user_out_08 = value;
-				textBox_ftp_user_out_ = _TextBox_ftp_user_out_08;
-				if (textBox_ftp_user_out_ != null)
+				if (_TextBox_ftp_user_out_08 != null)
 				{
-					textBox_ftp_user_out_.TextChanged += value2;
+					_TextBox_ftp_user_out_08.TextChanged += eventHandler;
 				}
 			}
 		}
@@ -977,17 +919,15 @@ namespace FileTransporter
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Host_out_08_TextChanged;
-				TextBox textBox_host_out_ = _TextBox_host_out_08;
-				if (textBox_host_out_ != null)
+				EventHandler eventHandler = Host_out_08_TextChanged;
+				if (_TextBox_host_out_08 != null)
 				{
-					textBox_host_out_.TextChanged -= value2;
+					_TextBox_host_out_08.TextChanged -= eventHandler;
 				}
 				_TextBox_host_out_08 = value;
-				textBox_host_out_ = _TextBox_host_out_08;
-				if (textBox_host_out_ != null)
+				if (_TextBox_host_out_08 != null)
 				{
-					textBox_host_out_.TextChanged += value2;
+					_TextBox_host_out_08.TextChanged += eventHandler;
 				}
 			}
 		}
@@ -1001,17 +941,15 @@ namespace FileTransporter
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = TextBox_password_in_07_TextChanged;
-				TextBox textBox_ftp_password_in_ = _TextBox_ftp_password_in_07;
-				if (textBox_ftp_password_in_ != null)
+				EventHandler eventHandler = TextBox_password_in_07_TextChanged;
+				if (_TextBox_ftp_password_in_07 != null)
 				{
-					textBox_ftp_password_in_.TextChanged -= value2;
+					_TextBox_ftp_password_in_07.TextChanged -= eventHandler;
 				}
 				_TextBox_ftp_password_in_07 = value;
-				textBox_ftp_password_in_ = _TextBox_ftp_password_in_07;
-				if (textBox_ftp_password_in_ != null)
+				if (_TextBox_ftp_password_in_07 != null)
 				{
-					textBox_ftp_password_in_.TextChanged += value2;
+					_TextBox_ftp_password_in_07.TextChanged += eventHandler;
 				}
 			}
 		}
@@ -1025,17 +963,15 @@ namespace FileTransporter
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Name_in_07_TextChanged;
-				TextBox textBox_ftp_user_in_ = _TextBox_ftp_user_in_07;
-				if (textBox_ftp_user_in_ != null)
+				EventHandler eventHandler = Name_in_07_TextChanged;
+				if (_TextBox_ftp_user_in_07 != null)
 				{
-					textBox_ftp_user_in_.TextChanged -= value2;
+					_TextBox_ftp_user_in_07.TextChanged -= eventHandler;
 				}
 				_TextBox_ftp_user_in_07 = value;
-				textBox_ftp_user_in_ = _TextBox_ftp_user_in_07;
-				if (textBox_ftp_user_in_ != null)
+				if (_TextBox_ftp_user_in_07 != null)
 				{
-					textBox_ftp_user_in_.TextChanged += value2;
+					_TextBox_ftp_user_in_07.TextChanged += eventHandler;
 				}
 			}
 		}
@@ -1051,17 +987,15 @@ namespace FileTransporter
 			{
 				// Inbound host box for channel 07. Like every setter here, assigning null leaves
 				// the handler detached from the old control and attached to nothing.
-				EventHandler value2 = Host_in_07_TextChanged;
-				TextBox textBox_host_in_ = _TextBox_host_in_07;
-				if (textBox_host_in_ != null)
+				EventHandler eventHandler = Host_in_07_TextChanged;
+				if (_TextBox_host_in_07 != null)
 				{
-					textBox_host_in_.TextChanged -= value2;
+					_TextBox_host_in_07.TextChanged -= eventHandler;
 				}
 				_TextBox_host_in_07 = value;
-				textBox_host_in_ = _TextBox_host_in_07;
-				if (textBox_host_in_ != null)
+				if (_TextBox_host_in_07 != null)
 				{
-					textBox_host_in_.TextChanged += value2;
+					_TextBox_host_in_07.TextChanged += eventHandler;
 				}
 			}
 		}

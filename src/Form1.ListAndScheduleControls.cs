@@ -12,18 +12,16 @@ namespace FileTransporter
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = ОчиститиЖурналРоботиToolStripMenuItem_Click;
-				var oОчиститиЖурналРоботиToolStripMenuItem = _ОчиститиЖурналРоботиToolStripMenuItem;
-				if (oОчиститиЖурналРоботиToolStripMenuItem != null)
+				EventHandler eventHandler = ОчиститиЖурналРоботиToolStripMenuItem_Click;
+				if (_ОчиститиЖурналРоботиToolStripMenuItem != null)
 				{
-					oОчиститиЖурналРоботиToolStripMenuItem.Click -= value2;
+					_ОчиститиЖурналРоботиToolStripMenuItem.Click -= eventHandler;
 				}
 
 				_ОчиститиЖурналРоботиToolStripMenuItem = value;
-				oОчиститиЖурналРоботиToolStripMenuItem = _ОчиститиЖурналРоботиToolStripMenuItem;
-				if (oОчиститиЖурналРоботиToolStripMenuItem != null)
+				if (_ОчиститиЖурналРоботиToolStripMenuItem != null)
 				{
-					oОчиститиЖурналРоботиToolStripMenuItem.Click += value2;
+					_ОчиститиЖурналРоботиToolStripMenuItem.Click += eventHandler;
 				}
 			}
 		}
@@ -34,18 +32,16 @@ namespace FileTransporter
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = ЗберігатиЖурналРоботиToolStripMenuItem_Click;
-				var oЗберігатиЖурналРоботиToolStripMenuItem = _ЗберігатиЖурналРоботиToolStripMenuItem;
-				if (oЗберігатиЖурналРоботиToolStripMenuItem != null)
+				EventHandler eventHandler = ЗберігатиЖурналРоботиToolStripMenuItem_Click;
+				if (_ЗберігатиЖурналРоботиToolStripMenuItem != null)
 				{
-					oЗберігатиЖурналРоботиToolStripMenuItem.Click -= value2;
+					_ЗберігатиЖурналРоботиToolStripMenuItem.Click -= eventHandler;
 				}
 
 				_ЗберігатиЖурналРоботиToolStripMenuItem = value;
-				oЗберігатиЖурналРоботиToolStripMenuItem = _ЗберігатиЖурналРоботиToolStripMenuItem;
-				if (oЗберігатиЖурналРоботиToolStripMenuItem != null)
+				if (_ЗберігатиЖурналРоботиToolStripMenuItem != null)
 				{
-					oЗберігатиЖурналРоботиToolStripMenuItem.Click += value2;
+					_ЗберігатиЖурналРоботиToolStripMenuItem.Click += eventHandler;
 				}
 			}
 		}
@@ -166,18 +162,16 @@ namespace FileTransporter
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = ComboBox_вих_01_SelectedIndexChanged;
-				var oComboBox_вих_ = _ComboBox_вих_01;
-				if (oComboBox_вих_ != null)
+				EventHandler eventHandler = ComboBox_вих_01_SelectedIndexChanged;
+				if (_ComboBox_вих_01 != null)
 				{
-					oComboBox_вих_.SelectedIndexChanged -= value2;
+					_ComboBox_вих_01.SelectedIndexChanged -= eventHandler;
 				}
 
 				_ComboBox_вих_01 = value;
-				oComboBox_вих_ = _ComboBox_вих_01;
-				if (oComboBox_вих_ != null)
+				if (_ComboBox_вих_01 != null)
 				{
-					oComboBox_вих_.SelectedIndexChanged += value2;
+					_ComboBox_вих_01.SelectedIndexChanged += eventHandler;
 				}
 			}
 		}
@@ -188,18 +182,16 @@ namespace FileTransporter
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = ComboBox_вхід_01_SelectedIndexChanged;
-				var oComboBox_вхід_ = _ComboBox_вхід_01;
-				if (oComboBox_вхід_ != null)
+				EventHandler eventHandler = ComboBox_вхід_01_SelectedIndexChanged;
+				if (_ComboBox_вхід_01 != null)
 				{
-					oComboBox_вхід_.SelectedIndexChanged -= value2;
+					_ComboBox_вхід_01.SelectedIndexChanged -= eventHandler;
 				}
 
 				_ComboBox_вхід_01 = value;
-				oComboBox_вхід_ = _ComboBox_вхід_01;
-				if (oComboBox_вхід_ != null)
+				if (_ComboBox_вхід_01 != null)
 				{
-					oComboBox_вхід_.SelectedIndexChanged += value2;
+					_ComboBox_вхід_01.SelectedIndexChanged += eventHandler;
 				}
 			}
 		}
@@ -210,18 +202,16 @@ namespace FileTransporter
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = ComboBox_вих_02_SelectedIndexChanged;
-				var oComboBox_вих_ = _ComboBox_вих_02;
-				if (oComboBox_вих_ != null)
+				EventHandler eventHandler = ComboBox_вих_02_SelectedIndexChanged;
+				if (_ComboBox_вих_02 != null)
 				{
-					oComboBox_вих_.SelectedIndexChanged -= value2;
+					_ComboBox_вих_02.SelectedIndexChanged -= eventHandler;
 				}
 
 				_ComboBox_вих_02 = value;
-				oComboBox_вих_ = _ComboBox_вих_02;
-				if (oComboBox_вих_ != null)
+				if (_ComboBox_вих_02 != null)
 				{
-					oComboBox_вих_.SelectedIndexChanged += value2;
+					_ComboBox_вих_02.SelectedIndexChanged += eventHandler;
 				}
 			}
 		}
@@ -232,18 +222,16 @@ namespace FileTransporter
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = ComboBox_вхід_02_SelectedIndexChanged;
-				var oComboBox_вхід_ = _ComboBox_вхід_02;
-				if (oComboBox_вхід_ != null)
+				EventHandler eventHandler = ComboBox_вхід_02_SelectedIndexChanged;
+				if (_ComboBox_вхід_02 != null)
 				{
-					oComboBox_вхід_.SelectedIndexChanged -= value2;
+					_ComboBox_вхід_02.SelectedIndexChanged -= eventHandler;
 				}
 
 				_ComboBox_вхід_02 = value;
-				oComboBox_вхід_ = _ComboBox_вхід_02;
-				if (oComboBox_вхід_ != null)
+				if (_ComboBox_вхід_02 != null)
 				{
-					oComboBox_вхід_.SelectedIndexChanged += value2;
+					_ComboBox_вхід_02.SelectedIndexChanged += eventHandler;
 				}
 			}
 		}
@@ -254,18 +242,16 @@ namespace FileTransporter
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = ComboBox_вих_03_SelectedIndexChanged;
-				var oComboBox_вих_ = _ComboBox_вих_03;
-				if (oComboBox_вих_ != null)
+				EventHandler eventHandler = ComboBox_вих_03_SelectedIndexChanged;
+				if (_ComboBox_вих_03 != null)
 				{
-					oComboBox_вих_.SelectedIndexChanged -= value2;
+					_ComboBox_вих_03.SelectedIndexChanged -= eventHandler;
 				}
 
 				_ComboBox_вих_03 = value;
-				oComboBox_вих_ = _ComboBox_вих_03;
-				if (oComboBox_вих_ != null)
+				if (_ComboBox_вих_03 != null)
 				{
-					oComboBox_вих_.SelectedIndexChanged += value2;
+					_ComboBox_вих_03.SelectedIndexChanged += eventHandler;
 				}
 			}
 		}
@@ -276,18 +262,16 @@ namespace FileTransporter
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = ComboBox_вхід_03_SelectedIndexChanged;
-				var oComboBox_вхід_ = _ComboBox_вхід_03;
-				if (oComboBox_вхід_ != null)
+				EventHandler eventHandler = ComboBox_вхід_03_SelectedIndexChanged;
+				if (_ComboBox_вхід_03 != null)
 				{
-					oComboBox_вхід_.SelectedIndexChanged -= value2;
+					_ComboBox_вхід_03.SelectedIndexChanged -= eventHandler;
 				}
 
 				_ComboBox_вхід_03 = value;
-				oComboBox_вхід_ = _ComboBox_вхід_03;
-				if (oComboBox_вхід_ != null)
+				if (_ComboBox_вхід_03 != null)
 				{
-					oComboBox_вхід_.SelectedIndexChanged += value2;
+					_ComboBox_вхід_03.SelectedIndexChanged += eventHandler;
 				}
 			}
 		}
@@ -298,18 +282,16 @@ namespace FileTransporter
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = ComboBox_вхід_04_SelectedIndexChanged;
-				var oComboBox_вхід_ = _ComboBox_вхід_04;
-				if (oComboBox_вхід_ != null)
+				EventHandler eventHandler = ComboBox_вхід_04_SelectedIndexChanged;
+				if (_ComboBox_вхід_04 != null)
 				{
-					oComboBox_вхід_.SelectedIndexChanged -= value2;
+					_ComboBox_вхід_04.SelectedIndexChanged -= eventHandler;
 				}
 
 				_ComboBox_вхід_04 = value;
-				oComboBox_вхід_ = _ComboBox_вхід_04;
-				if (oComboBox_вхід_ != null)
+				if (_ComboBox_вхід_04 != null)
 				{
-					oComboBox_вхід_.SelectedIndexChanged += value2;
+					_ComboBox_вхід_04.SelectedIndexChanged += eventHandler;
 				}
 			}
 		}
@@ -320,18 +302,16 @@ namespace FileTransporter
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = ComboBox_вих_04_SelectedIndexChanged;
-				var oComboBox_вих_ = _ComboBox_вих_04;
-				if (oComboBox_вих_ != null)
+				EventHandler eventHandler = ComboBox_вих_04_SelectedIndexChanged;
+				if (_ComboBox_вих_04 != null)
 				{
-					oComboBox_вих_.SelectedIndexChanged -= value2;
+					_ComboBox_вих_04.SelectedIndexChanged -= eventHandler;
 				}
 
 				_ComboBox_вих_04 = value;
-				oComboBox_вих_ = _ComboBox_вих_04;
-				if (oComboBox_вих_ != null)
+				if (_ComboBox_вих_04 != null)
 				{
-					oComboBox_вих_.SelectedIndexChanged += value2;
+					_ComboBox_вих_04.SelectedIndexChanged += eventHandler;
 				}
 			}
 		}
@@ -342,18 +322,16 @@ namespace FileTransporter
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = ComboBox_вхід_05_SelectedIndexChanged;
-				var oComboBox_вхід_ = _ComboBox_вхід_05;
-				if (oComboBox_вхід_ != null)
+				EventHandler eventHandler = ComboBox_вхід_05_SelectedIndexChanged;
+				if (_ComboBox_вхід_05 != null)
 				{
-					oComboBox_вхід_.SelectedIndexChanged -= value2;
+					_ComboBox_вхід_05.SelectedIndexChanged -= eventHandler;
 				}
 
 				_ComboBox_вхід_05 = value;
-				oComboBox_вхід_ = _ComboBox_вхід_05;
-				if (oComboBox_вхід_ != null)
+				if (_ComboBox_вхід_05 != null)
 				{
-					oComboBox_вхід_.SelectedIndexChanged += value2;
+					_ComboBox_вхід_05.SelectedIndexChanged += eventHandler;
 				}
 			}
 		}
@@ -364,18 +342,16 @@ namespace FileTransporter
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = ComboBox_вих_05_SelectedIndexChanged;
-				var oComboBox_вих_ = _ComboBox_вих_05;
-				if (oComboBox_вих_ != null)
+				EventHandler eventHandler = ComboBox_вих_05_SelectedIndexChanged;
+				if (_ComboBox_вих_05 != null)
 				{
-					oComboBox_вих_.SelectedIndexChanged -= value2;
+					_ComboBox_вих_05.SelectedIndexChanged -= eventHandler;
 				}
 
 				_ComboBox_вих_05 = value;
-				oComboBox_вих_ = _ComboBox_вих_05;
-				if (oComboBox_вих_ != null)
+				if (_ComboBox_вих_05 != null)
 				{
-					oComboBox_вих_.SelectedIndexChanged += value2;
+					_ComboBox_вих_05.SelectedIndexChanged += eventHandler;
 				}
 			}
 		}
@@ -386,18 +362,16 @@ namespace FileTransporter
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = ComboBox_вхід_06_SelectedIndexChanged;
-				var oComboBox_вхід_ = _ComboBox_вхід_06;
-				if (oComboBox_вхід_ != null)
+				EventHandler eventHandler = ComboBox_вхід_06_SelectedIndexChanged;
+				if (_ComboBox_вхід_06 != null)
 				{
-					oComboBox_вхід_.SelectedIndexChanged -= value2;
+					_ComboBox_вхід_06.SelectedIndexChanged -= eventHandler;
 				}
 
 				_ComboBox_вхід_06 = value;
-				oComboBox_вхід_ = _ComboBox_вхід_06;
-				if (oComboBox_вхід_ != null)
+				if (_ComboBox_вхід_06 != null)
 				{
-					oComboBox_вхід_.SelectedIndexChanged += value2;
+					_ComboBox_вхід_06.SelectedIndexChanged += eventHandler;
 				}
 			}
 		}
@@ -408,18 +382,16 @@ namespace FileTransporter
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = ComboBox_вих_06_SelectedIndexChanged;
-				var oComboBox_вих_ = _ComboBox_вих_06;
-				if (oComboBox_вих_ != null)
+				EventHandler eventHandler = ComboBox_вих_06_SelectedIndexChanged;
+				if (_ComboBox_вих_06 != null)
 				{
-					oComboBox_вих_.SelectedIndexChanged -= value2;
+					_ComboBox_вих_06.SelectedIndexChanged -= eventHandler;
 				}
 
 				_ComboBox_вих_06 = value;
-				oComboBox_вих_ = _ComboBox_вих_06;
-				if (oComboBox_вих_ != null)
+				if (_ComboBox_вих_06 != null)
 				{
-					oComboBox_вих_.SelectedIndexChanged += value2;
+					_ComboBox_вих_06.SelectedIndexChanged += eventHandler;
 				}
 			}
 		}
@@ -430,18 +402,16 @@ namespace FileTransporter
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = ComboBox_вхід_07_SelectedIndexChanged;
-				var oComboBox_вхід_ = _ComboBox_вхід_07;
-				if (oComboBox_вхід_ != null)
+				EventHandler eventHandler = ComboBox_вхід_07_SelectedIndexChanged;
+				if (_ComboBox_вхід_07 != null)
 				{
-					oComboBox_вхід_.SelectedIndexChanged -= value2;
+					_ComboBox_вхід_07.SelectedIndexChanged -= eventHandler;
 				}
 
 				_ComboBox_вхід_07 = value;
-				oComboBox_вхід_ = _ComboBox_вхід_07;
-				if (oComboBox_вхід_ != null)
+				if (_ComboBox_вхід_07 != null)
 				{
-					oComboBox_вхід_.SelectedIndexChanged += value2;
+					_ComboBox_вхід_07.SelectedIndexChanged += eventHandler;
 				}
 			}
 		}
@@ -452,18 +422,16 @@ namespace FileTransporter
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = ComboBox_вих_07_SelectedIndexChanged;
-				var oComboBox_вих_ = _ComboBox_вих_07;
-				if (oComboBox_вих_ != null)
+				EventHandler eventHandler = ComboBox_вих_07_SelectedIndexChanged;
+				if (_ComboBox_вих_07 != null)
 				{
-					oComboBox_вих_.SelectedIndexChanged -= value2;
+					_ComboBox_вих_07.SelectedIndexChanged -= eventHandler;
 				}
 
 				_ComboBox_вих_07 = value;
-				oComboBox_вих_ = _ComboBox_вих_07;
-				if (oComboBox_вих_ != null)
+				if (_ComboBox_вих_07 != null)
 				{
-					oComboBox_вих_.SelectedIndexChanged += value2;
+					_ComboBox_вих_07.SelectedIndexChanged += eventHandler;
 				}
 			}
 		}
@@ -474,18 +442,16 @@ namespace FileTransporter
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = ComboBox_вхід_08_SelectedIndexChanged;
-				var oComboBox_вхід_ = _ComboBox_вхід_08;
-				if (oComboBox_вхід_ != null)
+				EventHandler eventHandler = ComboBox_вхід_08_SelectedIndexChanged;
+				if (_ComboBox_вхід_08 != null)
 				{
-					oComboBox_вхід_.SelectedIndexChanged -= value2;
+					_ComboBox_вхід_08.SelectedIndexChanged -= eventHandler;
 				}
 
 				_ComboBox_вхід_08 = value;
-				oComboBox_вхід_ = _ComboBox_вхід_08;
-				if (oComboBox_вхід_ != null)
+				if (_ComboBox_вхід_08 != null)
 				{
-					oComboBox_вхід_.SelectedIndexChanged += value2;
+					_ComboBox_вхід_08.SelectedIndexChanged += eventHandler;
 				}
 			}
 		}
@@ -496,18 +462,16 @@ namespace FileTransporter
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = ComboBox_вих_08_SelectedIndexChanged;
-				var oComboBox_вих_ = _ComboBox_вих_08;
-				if (oComboBox_вих_ != null)
+				EventHandler eventHandler = ComboBox_вих_08_SelectedIndexChanged;
+				if (_ComboBox_вих_08 != null)
 				{
-					oComboBox_вих_.SelectedIndexChanged -= value2;
+					_ComboBox_вих_08.SelectedIndexChanged -= eventHandler;
 				}
 
 				_ComboBox_вих_08 = value;
-				oComboBox_вих_ = _ComboBox_вих_08;
-				if (oComboBox_вих_ != null)
+				if (_ComboBox_вих_08 != null)
 				{
-					oComboBox_вих_.SelectedIndexChanged += value2;
+					_ComboBox_вих_08.SelectedIndexChanged += eventHandler;
 				}
 			}
 		}
@@ -518,18 +482,16 @@ namespace FileTransporter
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = ComboBox_вхід_09_SelectedIndexChanged;
-				var oComboBox_вхід_ = _ComboBox_вхід_09;
-				if (oComboBox_вхід_ != null)
+				EventHandler eventHandler = ComboBox_вхід_09_SelectedIndexChanged;
+				if (_ComboBox_вхід_09 != null)
 				{
-					oComboBox_вхід_.SelectedIndexChanged -= value2;
+					_ComboBox_вхід_09.SelectedIndexChanged -= eventHandler;
 				}
 
 				_ComboBox_вхід_09 = value;
-				oComboBox_вхід_ = _ComboBox_вхід_09;
-				if (oComboBox_вхід_ != null)
+				if (_ComboBox_вхід_09 != null)
 				{
-					oComboBox_вхід_.SelectedIndexChanged += value2;
+					_ComboBox_вхід_09.SelectedIndexChanged += eventHandler;
 				}
 			}
 		}
@@ -540,18 +502,16 @@ namespace FileTransporter
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = ComboBox_вих_09_SelectedIndexChanged;
-				var oComboBox_вих_ = _ComboBox_вих_09;
-				if (oComboBox_вих_ != null)
+				EventHandler eventHandler = ComboBox_вих_09_SelectedIndexChanged;
+				if (_ComboBox_вих_09 != null)
 				{
-					oComboBox_вих_.SelectedIndexChanged -= value2;
+					_ComboBox_вих_09.SelectedIndexChanged -= eventHandler;
 				}
 
 				_ComboBox_вих_09 = value;
-				oComboBox_вих_ = _ComboBox_вих_09;
-				if (oComboBox_вих_ != null)
+				if (_ComboBox_вих_09 != null)
 				{
-					oComboBox_вих_.SelectedIndexChanged += value2;
+					_ComboBox_вих_09.SelectedIndexChanged += eventHandler;
 				}
 			}
 		}
@@ -562,18 +522,16 @@ namespace FileTransporter
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = ComboBox_вхід_10_SelectedIndexChanged;
-				var oComboBox_вхід_ = _ComboBox_вхід_10;
-				if (oComboBox_вхід_ != null)
+				EventHandler eventHandler = ComboBox_вхід_10_SelectedIndexChanged;
+				if (_ComboBox_вхід_10 != null)
 				{
-					oComboBox_вхід_.SelectedIndexChanged -= value2;
+					_ComboBox_вхід_10.SelectedIndexChanged -= eventHandler;
 				}
 
 				_ComboBox_вхід_10 = value;
-				oComboBox_вхід_ = _ComboBox_вхід_10;
-				if (oComboBox_вхід_ != null)
+				if (_ComboBox_вхід_10 != null)
 				{
-					oComboBox_вхід_.SelectedIndexChanged += value2;
+					_ComboBox_вхід_10.SelectedIndexChanged += eventHandler;
 				}
 			}
 		}
@@ -584,18 +542,16 @@ namespace FileTransporter
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = ComboBox_вих_10_SelectedIndexChanged;
-				var oComboBox_вих_ = _ComboBox_вих_10;
-				if (oComboBox_вих_ != null)
+				EventHandler eventHandler = ComboBox_вих_10_SelectedIndexChanged;
+				if (_ComboBox_вих_10 != null)
 				{
-					oComboBox_вих_.SelectedIndexChanged -= value2;
+					_ComboBox_вих_10.SelectedIndexChanged -= eventHandler;
 				}
 
 				_ComboBox_вих_10 = value;
-				oComboBox_вих_ = _ComboBox_вих_10;
-				if (oComboBox_вих_ != null)
+				if (_ComboBox_вих_10 != null)
 				{
-					oComboBox_вих_.SelectedIndexChanged += value2;
+					_ComboBox_вих_10.SelectedIndexChanged += eventHandler;
 				}
 			}
 		}
@@ -606,18 +562,16 @@ namespace FileTransporter
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = CheckBox_задати_час_01_CheckedChanged;
-				var oCheckBox_задати_час_01 = _CheckBox_задати_час_01;
-				if (oCheckBox_задати_час_01 != null)
+				EventHandler eventHandler = CheckBox_задати_час_01_CheckedChanged;
+				if (_CheckBox_задати_час_01 != null)
 				{
-					oCheckBox_задати_час_01.CheckedChanged -= value2;
+					_CheckBox_задати_час_01.CheckedChanged -= eventHandler;
 				}
 
 				_CheckBox_задати_час_01 = value;
-				oCheckBox_задати_час_01 = _CheckBox_задати_час_01;
-				if (oCheckBox_задати_час_01 != null)
+				if (_CheckBox_задати_час_01 != null)
 				{
-					oCheckBox_задати_час_01.CheckedChanged += value2;
+					_CheckBox_задати_час_01.CheckedChanged += eventHandler;
 				}
 			}
 		}
@@ -628,18 +582,16 @@ namespace FileTransporter
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = DateTimePicker01_ValueChanged;
-				var oDateTimePicker01 = _DateTimePicker01;
-				if (oDateTimePicker01 != null)
+				EventHandler eventHandler = DateTimePicker01_ValueChanged;
+				if (_DateTimePicker01 != null)
 				{
-					oDateTimePicker01.ValueChanged -= value2;
+					_DateTimePicker01.ValueChanged -= eventHandler;
 				}
 
 				_DateTimePicker01 = value;
-				oDateTimePicker01 = _DateTimePicker01;
-				if (oDateTimePicker01 != null)
+				if (_DateTimePicker01 != null)
 				{
-					oDateTimePicker01.ValueChanged += value2;
+					_DateTimePicker01.ValueChanged += eventHandler;
 				}
 			}
 		}
@@ -650,18 +602,16 @@ namespace FileTransporter
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = CheckBox_задати_час_02_CheckedChanged;
-				var oCheckBox_задати_час_02 = _CheckBox_задати_час_02;
-				if (oCheckBox_задати_час_02 != null)
+				EventHandler eventHandler = CheckBox_задати_час_02_CheckedChanged;
+				if (_CheckBox_задати_час_02 != null)
 				{
-					oCheckBox_задати_час_02.CheckedChanged -= value2;
+					_CheckBox_задати_час_02.CheckedChanged -= eventHandler;
 				}
 
 				_CheckBox_задати_час_02 = value;
-				oCheckBox_задати_час_02 = _CheckBox_задати_час_02;
-				if (oCheckBox_задати_час_02 != null)
+				if (_CheckBox_задати_час_02 != null)
 				{
-					oCheckBox_задати_час_02.CheckedChanged += value2;
+					_CheckBox_задати_час_02.CheckedChanged += eventHandler;
 				}
 			}
 		}
@@ -672,18 +622,16 @@ namespace FileTransporter
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = CheckBox_задати_час_03_CheckedChanged;
-				var oCheckBox_задати_час_03 = _CheckBox_задати_час_03;
-				if (oCheckBox_задати_час_03 != null)
+				EventHandler eventHandler = CheckBox_задати_час_03_CheckedChanged;
+				if (_CheckBox_задати_час_03 != null)
 				{
-					oCheckBox_задати_час_03.CheckedChanged -= value2;
+					_CheckBox_задати_час_03.CheckedChanged -= eventHandler;
 				}
 
 				_CheckBox_задати_час_03 = value;
-				oCheckBox_задати_час_03 = _CheckBox_задати_час_03;
-				if (oCheckBox_задати_час_03 != null)
+				if (_CheckBox_задати_час_03 != null)
 				{
-					oCheckBox_задати_час_03.CheckedChanged += value2;
+					_CheckBox_задати_час_03.CheckedChanged += eventHandler;
 				}
 			}
 		}
@@ -694,18 +642,16 @@ namespace FileTransporter
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = CheckBox_задати_час_04_CheckedChanged;
-				var oCheckBox_задати_час_04 = _CheckBox_задати_час_04;
-				if (oCheckBox_задати_час_04 != null)
+				EventHandler eventHandler = CheckBox_задати_час_04_CheckedChanged;
+				if (_CheckBox_задати_час_04 != null)
 				{
-					oCheckBox_задати_час_04.CheckedChanged -= value2;
+					_CheckBox_задати_час_04.CheckedChanged -= eventHandler;
 				}
 
 				_CheckBox_задати_час_04 = value;
-				oCheckBox_задати_час_04 = _CheckBox_задати_час_04;
-				if (oCheckBox_задати_час_04 != null)
+				if (_CheckBox_задати_час_04 != null)
 				{
-					oCheckBox_задати_час_04.CheckedChanged += value2;
+					_CheckBox_задати_час_04.CheckedChanged += eventHandler;
 				}
 			}
 		}
@@ -716,18 +662,16 @@ namespace FileTransporter
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = CheckBox_задати_час_05_CheckedChanged;
-				var oCheckBox_задати_час_05 = _CheckBox_задати_час_05;
-				if (oCheckBox_задати_час_05 != null)
+				EventHandler eventHandler = CheckBox_задати_час_05_CheckedChanged;
+				if (_CheckBox_задати_час_05 != null)
 				{
-					oCheckBox_задати_час_05.CheckedChanged -= value2;
+					_CheckBox_задати_час_05.CheckedChanged -= eventHandler;
 				}
 
 				_CheckBox_задати_час_05 = value;
-				oCheckBox_задати_час_05 = _CheckBox_задати_час_05;
-				if (oCheckBox_задати_час_05 != null)
+				if (_CheckBox_задати_час_05 != null)
 				{
-					oCheckBox_задати_час_05.CheckedChanged += value2;
+					_CheckBox_задати_час_05.CheckedChanged += eventHandler;
 				}
 			}
 		}
@@ -738,18 +682,16 @@ namespace FileTransporter
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = CheckBox_задати_час_06_CheckedChanged;
-				var oCheckBox_задати_час_06 = _CheckBox_задати_час_06;
-				if (oCheckBox_задати_час_06 != null)
+				EventHandler eventHandler = CheckBox_задати_час_06_CheckedChanged;
+				if (_CheckBox_задати_час_06 != null)
 				{
-					oCheckBox_задати_час_06.CheckedChanged -= value2;
+					_CheckBox_задати_час_06.CheckedChanged -= eventHandler;
 				}
 
 				_CheckBox_задати_час_06 = value;
-				oCheckBox_задати_час_06 = _CheckBox_задати_час_06;
-				if (oCheckBox_задати_час_06 != null)
+				if (_CheckBox_задати_час_06 != null)
 				{
-					oCheckBox_задати_час_06.CheckedChanged += value2;
+					_CheckBox_задати_час_06.CheckedChanged += eventHandler;
 				}
 			}
 		}
@@ -760,18 +702,16 @@ namespace FileTransporter
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = CheckBox_задати_час_07_CheckedChanged;
-				var oCheckBox_задати_час_07 = _CheckBox_задати_час_07;
-				if (oCheckBox_задати_час_07 != null)
+				EventHandler eventHandler = CheckBox_задати_час_07_CheckedChanged;
+				if (_CheckBox_задати_час_07 != null)
 				{
-					oCheckBox_задати_час_07.CheckedChanged -= value2;
+					_CheckBox_задати_час_07.CheckedChanged -= eventHandler;
 				}
 
 				_CheckBox_задати_час_07 = value;
-				oCheckBox_задати_час_07 = _CheckBox_задати_час_07;
-				if (oCheckBox_задати_час_07 != null)
+				if (_CheckBox_задати_час_07 != null)
 				{
-					oCheckBox_задати_час_07.CheckedChanged += value2;
+					_CheckBox_задати_час_07.CheckedChanged += eventHandler;
 				}
 			}
 		}
@@ -782,18 +722,16 @@ namespace FileTransporter
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = CheckBox_задати_час_08_CheckedChanged;
-				var oCheckBox_задати_час_08 = _CheckBox_задати_час_08;
-				if (oCheckBox_задати_час_08 != null)
+				EventHandler eventHandler = CheckBox_задати_час_08_CheckedChanged;
+				if (_CheckBox_задати_час_08 != null)
 				{
-					oCheckBox_задати_час_08.CheckedChanged -= value2;
+					_CheckBox_задати_час_08.CheckedChanged -= eventHandler;
 				}
 
 				_CheckBox_задати_час_08 = value;
-				oCheckBox_задати_час_08 = _CheckBox_задати_час_08;
-				if (oCheckBox_задати_час_08 != null)
+				if (_CheckBox_задати_час_08 != null)
 				{
-					oCheckBox_задати_час_08.CheckedChanged += value2;
+					_CheckBox_задати_час_08.CheckedChanged += eventHandler;
 				}
 			}
 		}
@@ -804,18 +742,16 @@ namespace FileTransporter
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = CheckBox_задати_час_09_CheckedChanged;
-				var oCheckBox_задати_час_09 = _CheckBox_задати_час_09;
-				if (oCheckBox_задати_час_09 != null)
+				EventHandler eventHandler = CheckBox_задати_час_09_CheckedChanged;
+				if (_CheckBox_задати_час_09 != null)
 				{
-					oCheckBox_задати_час_09.CheckedChanged -= value2;
+					_CheckBox_задати_час_09.CheckedChanged -= eventHandler;
 				}
 
 				_CheckBox_задати_час_09 = value;
-				oCheckBox_задати_час_09 = _CheckBox_задати_час_09;
-				if (oCheckBox_задати_час_09 != null)
+				if (_CheckBox_задати_час_09 != null)
 				{
-					oCheckBox_задати_час_09.CheckedChanged += value2;
+					_CheckBox_задати_час_09.CheckedChanged += eventHandler;
 				}
 			}
 		}
@@ -826,18 +762,16 @@ namespace FileTransporter
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = CheckBox_задати_час_10_CheckedChanged;
-				var oCheckBox_задати_час_10 = _CheckBox_задати_час_10;
-				if (oCheckBox_задати_час_10 != null)
+				EventHandler eventHandler = CheckBox_задати_час_10_CheckedChanged;
+				if (_CheckBox_задати_час_10 != null)
 				{
-					oCheckBox_задати_час_10.CheckedChanged -= value2;
+					_CheckBox_задати_час_10.CheckedChanged -= eventHandler;
 				}
 
 				_CheckBox_задати_час_10 = value;
-				oCheckBox_задати_час_10 = _CheckBox_задати_час_10;
-				if (oCheckBox_задати_час_10 != null)
+				if (_CheckBox_задати_час_10 != null)
 				{
-					oCheckBox_задати_час_10.CheckedChanged += value2;
+					_CheckBox_задати_час_10.CheckedChanged += eventHandler;
 				}
 			}
 		}
@@ -848,18 +782,16 @@ namespace FileTransporter
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = DateTimePicker02_ValueChanged;
-				var oDateTimePicker02 = _DateTimePicker02;
-				if (oDateTimePicker02 != null)
+				EventHandler eventHandler = DateTimePicker02_ValueChanged;
+				if (_DateTimePicker02 != null)
 				{
-					oDateTimePicker02.ValueChanged -= value2;
+					_DateTimePicker02.ValueChanged -= eventHandler;
 				}
 
 				_DateTimePicker02 = value;
-				oDateTimePicker02 = _DateTimePicker02;
-				if (oDateTimePicker02 != null)
+				if (_DateTimePicker02 != null)
 				{
-					oDateTimePicker02.ValueChanged += value2;
+					_DateTimePicker02.ValueChanged += eventHandler;
 				}
 			}
 		}
@@ -870,18 +802,16 @@ namespace FileTransporter
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = DateTimePicker03_ValueChanged;
-				var oDateTimePicker03 = _DateTimePicker03;
-				if (oDateTimePicker03 != null)
+				EventHandler eventHandler = DateTimePicker03_ValueChanged;
+				if (_DateTimePicker03 != null)
 				{
-					oDateTimePicker03.ValueChanged -= value2;
+					_DateTimePicker03.ValueChanged -= eventHandler;
 				}
 
 				_DateTimePicker03 = value;
-				oDateTimePicker03 = _DateTimePicker03;
-				if (oDateTimePicker03 != null)
+				if (_DateTimePicker03 != null)
 				{
-					oDateTimePicker03.ValueChanged += value2;
+					_DateTimePicker03.ValueChanged += eventHandler;
 				}
 			}
 		}

@@ -29,18 +29,16 @@ namespace FileTransporter
                         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
                         set
                         {
-                                EventHandler TextChangedEventHandler = this.TextBox_вих_папка_08_TextChanged;
-                                var obj = _TextBox_вих_папка_08;
-                                if (obj != null)
+                                EventHandler eventHandler = this.TextBox_вих_папка_08_TextChanged;
+                                if (_TextBox_вих_папка_08 != null)
                                 {
-                                        obj.TextChanged -= TextChangedEventHandler;
+                                        _TextBox_вих_папка_08.TextChanged -= eventHandler;
                                 }
 
                                 _TextBox_вих_папка_08 = value;
-                                obj = _TextBox_вих_папка_08;
-                                if (obj != null)
+                                if (_TextBox_вих_папка_08 != null)
                                 {
-                                        obj.TextChanged += TextChangedEventHandler;
+                                        _TextBox_вих_папка_08.TextChanged += eventHandler;
                                 }
                         }
                 }
@@ -54,18 +52,16 @@ namespace FileTransporter
                         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
                         set
                         {
-                                EventHandler ClickEventHandler = this.Button_вих_папка_8_Click;
-                                var obj = _Button_вих_папка_08;
-                                if (obj != null)
+                                EventHandler eventHandler = this.Button_вих_папка_8_Click;
+                                if (_Button_вих_папка_08 != null)
                                 {
-                                        obj.Click -= ClickEventHandler;
+                                        _Button_вих_папка_08.Click -= eventHandler;
                                 }
 
                                 _Button_вих_папка_08 = value;
-                                obj = _Button_вих_папка_08;
-                                if (obj != null)
+                                if (_Button_вих_папка_08 != null)
                                 {
-                                        obj.Click += ClickEventHandler;
+                                        _Button_вих_папка_08.Click += eventHandler;
                                 }
                         }
                 }
@@ -92,18 +88,16 @@ namespace FileTransporter
                         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
                         set
                         {
-                                EventHandler ClickEventHandler = this.Button_вхід_папка_8_Click;
-                                var obj = _Button_вхід_папка_08;
-                                if (obj != null)
+                                EventHandler eventHandler = this.Button_вхід_папка_8_Click;
+                                if (_Button_вхід_папка_08 != null)
                                 {
-                                        obj.Click -= ClickEventHandler;
+                                        _Button_вхід_папка_08.Click -= eventHandler;
                                 }
 
                                 _Button_вхід_папка_08 = value;
-                                obj = _Button_вхід_папка_08;
-                                if (obj != null)
+                                if (_Button_вхід_папка_08 != null)
                                 {
-                                        obj.Click += ClickEventHandler;
+                                        _Button_вхід_папка_08.Click += eventHandler;
                                 }
                         }
                 }
@@ -117,18 +111,16 @@ namespace FileTransporter
                         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
                         set
                         {
-                                EventHandler TextChangedEventHandler = this.TextBox_вхід_папка_08_TextChanged;
-                                var obj = _TextBox_вхід_папка_08;
-                                if (obj != null)
+                                EventHandler eventHandler = this.TextBox_вхід_папка_08_TextChanged;
+                                if (_TextBox_вхід_папка_08 != null)
                                 {
-                                        obj.TextChanged -= TextChangedEventHandler;
+                                        _TextBox_вхід_папка_08.TextChanged -= eventHandler;
                                 }
 
                                 _TextBox_вхід_папка_08 = value;
-                                obj = _TextBox_вхід_папка_08;
-                                if (obj != null)
+                                if (_TextBox_вхід_папка_08 != null)
                                 {
-                                        obj.TextChanged += TextChangedEventHandler;
+                                        _TextBox_вхід_папка_08.TextChanged += eventHandler;
                                 }
                         }
                 }
@@ -142,18 +134,16 @@ namespace FileTransporter
                         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
                         set
                         {
-                                EventHandler ClickEventHandler = this.PictureBox9_Click;
-                                var obj = _PictureBox09;
-                                if (obj != null)
+                                EventHandler eventHandler = this.PictureBox9_Click;
+                                if (_PictureBox09 != null)
                                 {
-                                        obj.Click -= ClickEventHandler;
+                                        _PictureBox09.Click -= eventHandler;
                                 }
 
                                 _PictureBox09 = value;
-                                obj = _PictureBox09;
-                                if (obj != null)
+                                if (_PictureBox09 != null)
                                 {
-                                        obj.Click += ClickEventHandler;
+                                        _PictureBox09.Click += eventHandler;
                                 }
                         }
                 }
@@ -167,18 +157,16 @@ namespace FileTransporter
                         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
                         set
                         {
-                                EventHandler TextChangedEventHandler = this.TextBox_коментар_09_TextChanged;
-                                var obj = _TextBox_коментар_09;
-                                if (obj != null)
+                                EventHandler eventHandler = this.TextBox_коментар_09_TextChanged;
+                                if (_TextBox_коментар_09 != null)
                                 {
-                                        obj.TextChanged -= TextChangedEventHandler;
+                                        _TextBox_коментар_09.TextChanged -= eventHandler;
                                 }
 
                                 _TextBox_коментар_09 = value;
-                                obj = _TextBox_коментар_09;
-                                if (obj != null)
+                                if (_TextBox_коментар_09 != null)
                                 {
-                                        obj.TextChanged += TextChangedEventHandler;
+                                        _TextBox_коментар_09.TextChanged += eventHandler;
                                 }
                         }
                 }
@@ -193,18 +181,16 @@ namespace FileTransporter
                         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
                         set
                         {
-                                EventHandler CheckedChangedEventHandler = this.CheckBox_перезапис_09_CheckedChanged;
-                                var obj = _CheckBox_перезапис_09;
-                                if (obj != null)
+                                EventHandler eventHandler = this.CheckBox_перезапис_09_CheckedChanged;
+                                if (_CheckBox_перезапис_09 != null)
                                 {
-                                        obj.CheckedChanged -= CheckedChangedEventHandler;
+                                        _CheckBox_перезапис_09.CheckedChanged -= eventHandler;
                                 }
 
                                 _CheckBox_перезапис_09 = value;
-                                obj = _CheckBox_перезапис_09;
-                                if (obj != null)
+                                if (_CheckBox_перезапис_09 != null)
                                 {
-                                        obj.CheckedChanged += CheckedChangedEventHandler;
+                                        _CheckBox_перезапис_09.CheckedChanged += eventHandler;
                                 }
                         }
                 }
@@ -218,18 +204,16 @@ namespace FileTransporter
                         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
                         set
                         {
-                                EventHandler CheckedChangedEventHandler = this.CheckBox_папка_дата_09_CheckedChanged;
-                                var obj = _CheckBox_папка_дата_09;
-                                if (obj != null)
+                                EventHandler eventHandler = this.CheckBox_папка_дата_09_CheckedChanged;
+                                if (_CheckBox_папка_дата_09 != null)
                                 {
-                                        obj.CheckedChanged -= CheckedChangedEventHandler;
+                                        _CheckBox_папка_дата_09.CheckedChanged -= eventHandler;
                                 }
 
                                 _CheckBox_папка_дата_09 = value;
-                                obj = _CheckBox_папка_дата_09;
-                                if (obj != null)
+                                if (_CheckBox_папка_дата_09 != null)
                                 {
-                                        obj.CheckedChanged += CheckedChangedEventHandler;
+                                        _CheckBox_папка_дата_09.CheckedChanged += eventHandler;
                                 }
                         }
                 }
@@ -256,18 +240,16 @@ namespace FileTransporter
                         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
                         set
                         {
-                                EventHandler SelectedIndexChangedEventHandler = this.ComboBox_режим_09_SelectedIndexChanged;
-                                var obj = _ComboBox_режим_09;
-                                if (obj != null)
+                                EventHandler eventHandler = this.ComboBox_режим_09_SelectedIndexChanged;
+                                if (_ComboBox_режим_09 != null)
                                 {
-                                        obj.SelectedIndexChanged -= SelectedIndexChangedEventHandler;
+                                        _ComboBox_режим_09.SelectedIndexChanged -= eventHandler;
                                 }
 
                                 _ComboBox_режим_09 = value;
-                                obj = _ComboBox_режим_09;
-                                if (obj != null)
+                                if (_ComboBox_режим_09 != null)
                                 {
-                                        obj.SelectedIndexChanged += SelectedIndexChangedEventHandler;
+                                        _ComboBox_режим_09.SelectedIndexChanged += eventHandler;
                                 }
                         }
                 }
@@ -281,18 +263,16 @@ namespace FileTransporter
                         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
                         set
                         {
-                                EventHandler ClickEventHandler = this.Button_перечитати_09_Click;
-                                var obj = _Button_перечитати_09;
-                                if (obj != null)
+                                EventHandler eventHandler = this.Button_перечитати_09_Click;
+                                if (_Button_перечитати_09 != null)
                                 {
-                                        obj.Click -= ClickEventHandler;
+                                        _Button_перечитати_09.Click -= eventHandler;
                                 }
 
                                 _Button_перечитати_09 = value;
-                                obj = _Button_перечитати_09;
-                                if (obj != null)
+                                if (_Button_перечитати_09 != null)
                                 {
-                                        obj.Click += ClickEventHandler;
+                                        _Button_перечитати_09.Click += eventHandler;
                                 }
                         }
                 }
@@ -306,18 +286,16 @@ namespace FileTransporter
                         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
                         set
                         {
-                                EventHandler SelectedIndexChangedEventHandler = this.ComboBox_інтервал_09_SelectedIndexChanged;
-                                var obj = _ComboBox_інтервал_09;
-                                if (obj != null)
+                                EventHandler eventHandler = this.ComboBox_інтервал_09_SelectedIndexChanged;
+                                if (_ComboBox_інтервал_09 != null)
                                 {
-                                        obj.SelectedIndexChanged -= SelectedIndexChangedEventHandler;
+                                        _ComboBox_інтервал_09.SelectedIndexChanged -= eventHandler;
                                 }
 
                                 _ComboBox_інтервал_09 = value;
-                                obj = _ComboBox_інтервал_09;
-                                if (obj != null)
+                                if (_ComboBox_інтервал_09 != null)
                                 {
-                                        obj.SelectedIndexChanged += SelectedIndexChangedEventHandler;
+                                        _ComboBox_інтервал_09.SelectedIndexChanged += eventHandler;
                                 }
                         }
                 }
@@ -383,18 +361,16 @@ namespace FileTransporter
                         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
                         set
                         {
-                                EventHandler CheckedChangedEventHandler = this.Запуск_задачі_09_CheckedChanged;
-                                var obj = _запуск_задачі_09;
-                                if (obj != null)
+                                EventHandler eventHandler = this.Запуск_задачі_09_CheckedChanged;
+                                if (_запуск_задачі_09 != null)
                                 {
-                                        obj.CheckedChanged -= CheckedChangedEventHandler;
+                                        _запуск_задачі_09.CheckedChanged -= eventHandler;
                                 }
 
                                 _запуск_задачі_09 = value;
-                                obj = _запуск_задачі_09;
-                                if (obj != null)
+                                if (_запуск_задачі_09 != null)
                                 {
-                                        obj.CheckedChanged += CheckedChangedEventHandler;
+                                        _запуск_задачі_09.CheckedChanged += eventHandler;
                                 }
                         }
                 }
@@ -408,18 +384,16 @@ namespace FileTransporter
                         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
                         set
                         {
-                                EventHandler SelectedIndexChangedEventHandler = this.ComboBox_критерій_09_SelectedIndexChanged;
-                                var obj = _ComboBox_критерій_09;
-                                if (obj != null)
+                                EventHandler eventHandler = this.ComboBox_критерій_09_SelectedIndexChanged;
+                                if (_ComboBox_критерій_09 != null)
                                 {
-                                        obj.SelectedIndexChanged -= SelectedIndexChangedEventHandler;
+                                        _ComboBox_критерій_09.SelectedIndexChanged -= eventHandler;
                                 }
 
                                 _ComboBox_критерій_09 = value;
-                                obj = _ComboBox_критерій_09;
-                                if (obj != null)
+                                if (_ComboBox_критерій_09 != null)
                                 {
-                                        obj.SelectedIndexChanged += SelectedIndexChangedEventHandler;
+                                        _ComboBox_критерій_09.SelectedIndexChanged += eventHandler;
                                 }
                         }
                 }
@@ -446,18 +420,16 @@ namespace FileTransporter
                         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
                         set
                         {
-                                EventHandler TextChangedEventHandler = this.TextBox_вих_папка_09_TextChanged;
-                                var obj = _TextBox_вих_папка_09;
-                                if (obj != null)
+                                EventHandler eventHandler = this.TextBox_вих_папка_09_TextChanged;
+                                if (_TextBox_вих_папка_09 != null)
                                 {
-                                        obj.TextChanged -= TextChangedEventHandler;
+                                        _TextBox_вих_папка_09.TextChanged -= eventHandler;
                                 }
 
                                 _TextBox_вих_папка_09 = value;
-                                obj = _TextBox_вих_папка_09;
-                                if (obj != null)
+                                if (_TextBox_вих_папка_09 != null)
                                 {
-                                        obj.TextChanged += TextChangedEventHandler;
+                                        _TextBox_вих_папка_09.TextChanged += eventHandler;
                                 }
                         }
                 }
@@ -471,18 +443,16 @@ namespace FileTransporter
                         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
                         set
                         {
-                                EventHandler ClickEventHandler = this.Button_вих_папка_9_Click;
-                                var obj = _Button_вих_папка_09;
-                                if (obj != null)
+                                EventHandler eventHandler = this.Button_вих_папка_9_Click;
+                                if (_Button_вих_папка_09 != null)
                                 {
-                                        obj.Click -= ClickEventHandler;
+                                        _Button_вих_папка_09.Click -= eventHandler;
                                 }
 
                                 _Button_вих_папка_09 = value;
-                                obj = _Button_вих_папка_09;
-                                if (obj != null)
+                                if (_Button_вих_папка_09 != null)
                                 {
-                                        obj.Click += ClickEventHandler;
+                                        _Button_вих_папка_09.Click += eventHandler;
                                 }
                         }
                 }
@@ -509,18 +479,16 @@ namespace FileTransporter
                         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
                         set
                         {
-                                EventHandler ClickEventHandler = this.Button_вхід_папка_9_Click;
-                                var obj = _Button_вхід_папка_09;
-                                if (obj != null)
+                                EventHandler eventHandler = this.Button_вхід_папка_9_Click;
+                                if (_Button_вхід_папка_09 != null)
                                 {
-                                        obj.Click -= ClickEventHandler;
+                                        _Button_вхід_папка_09.Click -= eventHandler;
                                 }
 
                                 _Button_вхід_папка_09 = value;
-                                obj = _Button_вхід_папка_09;
-                                if (obj != null)
+                                if (_Button_вхід_папка_09 != null)
                                 {
-                                        obj.Click += ClickEventHandler;
+                                        _Button_вхід_папка_09.Click += eventHandler;
                                 }
                         }
                 }
@@ -534,18 +502,16 @@ namespace FileTransporter
                         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
                         set
                         {
-                                EventHandler TextChangedEventHandler = this.TextBox_вхід_папка_09_TextChanged;
-                                var obj = _TextBox_вхід_папка_09;
-                                if (obj != null)
+                                EventHandler eventHandler = this.TextBox_вхід_папка_09_TextChanged;
+                                if (_TextBox_вхід_папка_09 != null)
                                 {
-                                        obj.TextChanged -= TextChangedEventHandler;
+                                        _TextBox_вхід_папка_09.TextChanged -= eventHandler;
                                 }
 
                                 _TextBox_вхід_папка_09 = value;
-                                obj = _TextBox_вхід_папка_09;
-                                if (obj != null)
+                                if (_TextBox_вхід_папка_09 != null)
                                 {
-                                        obj.TextChanged += TextChangedEventHandler;
+                                        _TextBox_вхід_папка_09.TextChanged += eventHandler;
                                 }
                         }
                 }
@@ -559,18 +525,16 @@ namespace FileTransporter
                         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
                         set
                         {
-                                EventHandler ClickEventHandler = this.PictureBox10_Click;
-                                var obj = _PictureBox10;
-                                if (obj != null)
+                                EventHandler eventHandler = this.PictureBox10_Click;
+                                if (_PictureBox10 != null)
                                 {
-                                        obj.Click -= ClickEventHandler;
+                                        _PictureBox10.Click -= eventHandler;
                                 }
 
                                 _PictureBox10 = value;
-                                obj = _PictureBox10;
-                                if (obj != null)
+                                if (_PictureBox10 != null)
                                 {
-                                        obj.Click += ClickEventHandler;
+                                        _PictureBox10.Click += eventHandler;
                                 }
                         }
                 }
@@ -584,18 +548,16 @@ namespace FileTransporter
                         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
                         set
                         {
-                                EventHandler TextChangedEventHandler = this.TextBox_коментар_10_TextChanged;
-                                var obj = _TextBox_коментар_10;
-                                if (obj != null)
+                                EventHandler eventHandler = this.TextBox_коментар_10_TextChanged;
+                                if (_TextBox_коментар_10 != null)
                                 {
-                                        obj.TextChanged -= TextChangedEventHandler;
+                                        _TextBox_коментар_10.TextChanged -= eventHandler;
                                 }
 
                                 _TextBox_коментар_10 = value;
-                                obj = _TextBox_коментар_10;
-                                if (obj != null)
+                                if (_TextBox_коментар_10 != null)
                                 {
-                                        obj.TextChanged += TextChangedEventHandler;
+                                        _TextBox_коментар_10.TextChanged += eventHandler;
                                 }
                         }
                 }
@@ -610,18 +572,16 @@ namespace FileTransporter
                         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
                         set
                         {
-                                EventHandler CheckedChangedEventHandler = this.CheckBox_перезапис_10_CheckedChanged;
-                                var obj = _CheckBox_перезапис_10;
-                                if (obj != null)
+                                EventHandler eventHandler = this.CheckBox_перезапис_10_CheckedChanged;
+                                if (_CheckBox_перезапис_10 != null)
                                 {
-                                        obj.CheckedChanged -= CheckedChangedEventHandler;
+                                        _CheckBox_перезапис_10.CheckedChanged -= eventHandler;
                                 }
 
                                 _CheckBox_перезапис_10 = value;
-                                obj = _CheckBox_перезапис_10;
-                                if (obj != null)
+                                if (_CheckBox_перезапис_10 != null)
                                 {
-                                        obj.CheckedChanged += CheckedChangedEventHandler;
+                                        _CheckBox_перезапис_10.CheckedChanged += eventHandler;
                                 }
                         }
                 }
@@ -635,18 +595,16 @@ namespace FileTransporter
                         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
                         set
                         {
-                                EventHandler CheckedChangedEventHandler = this.CheckBox_папка_дата_10_CheckedChanged;
-                                var obj = _CheckBox_папка_дата_10;
-                                if (obj != null)
+                                EventHandler eventHandler = this.CheckBox_папка_дата_10_CheckedChanged;
+                                if (_CheckBox_папка_дата_10 != null)
                                 {
-                                        obj.CheckedChanged -= CheckedChangedEventHandler;
+                                        _CheckBox_папка_дата_10.CheckedChanged -= eventHandler;
                                 }
 
                                 _CheckBox_папка_дата_10 = value;
-                                obj = _CheckBox_папка_дата_10;
-                                if (obj != null)
+                                if (_CheckBox_папка_дата_10 != null)
                                 {
-                                        obj.CheckedChanged += CheckedChangedEventHandler;
+                                        _CheckBox_папка_дата_10.CheckedChanged += eventHandler;
                                 }
                         }
                 }
@@ -673,18 +631,16 @@ namespace FileTransporter
                         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
                         set
                         {
-                                EventHandler SelectedIndexChangedEventHandler = this.ComboBox_режим_10_SelectedIndexChanged;
-                                var obj = _ComboBox_режим_10;
-                                if (obj != null)
+                                EventHandler eventHandler = this.ComboBox_режим_10_SelectedIndexChanged;
+                                if (_ComboBox_режим_10 != null)
                                 {
-                                        obj.SelectedIndexChanged -= SelectedIndexChangedEventHandler;
+                                        _ComboBox_режим_10.SelectedIndexChanged -= eventHandler;
                                 }
 
                                 _ComboBox_режим_10 = value;
-                                obj = _ComboBox_режим_10;
-                                if (obj != null)
+                                if (_ComboBox_режим_10 != null)
                                 {
-                                        obj.SelectedIndexChanged += SelectedIndexChangedEventHandler;
+                                        _ComboBox_режим_10.SelectedIndexChanged += eventHandler;
                                 }
                         }
                 }
@@ -698,18 +654,16 @@ namespace FileTransporter
                         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
                         set
                         {
-                                EventHandler ClickEventHandler = this.Button_перечитати_10_Click;
-                                var obj = _Button_перечитати_10;
-                                if (obj != null)
+                                EventHandler eventHandler = this.Button_перечитати_10_Click;
+                                if (_Button_перечитати_10 != null)
                                 {
-                                        obj.Click -= ClickEventHandler;
+                                        _Button_перечитати_10.Click -= eventHandler;
                                 }
 
                                 _Button_перечитати_10 = value;
-                                obj = _Button_перечитати_10;
-                                if (obj != null)
+                                if (_Button_перечитати_10 != null)
                                 {
-                                        obj.Click += ClickEventHandler;
+                                        _Button_перечитати_10.Click += eventHandler;
                                 }
                         }
                 }
@@ -723,18 +677,16 @@ namespace FileTransporter
                         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
                         set
                         {
-                                EventHandler SelectedIndexChangedEventHandler = this.ComboBox_інтервал_10_SelectedIndexChanged;
-                                var obj = _ComboBox_інтервал_10;
-                                if (obj != null)
+                                EventHandler eventHandler = this.ComboBox_інтервал_10_SelectedIndexChanged;
+                                if (_ComboBox_інтервал_10 != null)
                                 {
-                                        obj.SelectedIndexChanged -= SelectedIndexChangedEventHandler;
+                                        _ComboBox_інтервал_10.SelectedIndexChanged -= eventHandler;
                                 }
 
                                 _ComboBox_інтервал_10 = value;
-                                obj = _ComboBox_інтервал_10;
-                                if (obj != null)
+                                if (_ComboBox_інтервал_10 != null)
                                 {
-                                        obj.SelectedIndexChanged += SelectedIndexChangedEventHandler;
+                                        _ComboBox_інтервал_10.SelectedIndexChanged += eventHandler;
                                 }
                         }
                 }
@@ -800,18 +752,16 @@ namespace FileTransporter
                         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
                         set
                         {
-                                EventHandler CheckedChangedEventHandler = this.Запуск_задачі_10_CheckedChanged;
-                                var obj = _запуск_задачі_10;
-                                if (obj != null)
+                                EventHandler eventHandler = this.Запуск_задачі_10_CheckedChanged;
+                                if (_запуск_задачі_10 != null)
                                 {
-                                        obj.CheckedChanged -= CheckedChangedEventHandler;
+                                        _запуск_задачі_10.CheckedChanged -= eventHandler;
                                 }
 
                                 _запуск_задачі_10 = value;
-                                obj = _запуск_задачі_10;
-                                if (obj != null)
+                                if (_запуск_задачі_10 != null)
                                 {
-                                        obj.CheckedChanged += CheckedChangedEventHandler;
+                                        _запуск_задачі_10.CheckedChanged += eventHandler;
                                 }
                         }
                 }
@@ -825,18 +775,16 @@ namespace FileTransporter
                         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
                         set
                         {
-                                EventHandler SelectedIndexChangedEventHandler = this.ComboBox_критерій_10_SelectedIndexChanged;
-                                var obj = _ComboBox_критерій_10;
-                                if (obj != null)
+                                EventHandler eventHandler = this.ComboBox_критерій_10_SelectedIndexChanged;
+                                if (_ComboBox_критерій_10 != null)
                                 {
-                                        obj.SelectedIndexChanged -= SelectedIndexChangedEventHandler;
+                                        _ComboBox_критерій_10.SelectedIndexChanged -= eventHandler;
                                 }
 
                                 _ComboBox_критерій_10 = value;
-                                obj = _ComboBox_критерій_10;
-                                if (obj != null)
+                                if (_ComboBox_критерій_10 != null)
                                 {
-                                        obj.SelectedIndexChanged += SelectedIndexChangedEventHandler;
+                                        _ComboBox_критерій_10.SelectedIndexChanged += eventHandler;
                                 }
                         }
                 }
@@ -863,18 +811,16 @@ namespace FileTransporter
                         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
                         set
                         {
-                                EventHandler TextChangedEventHandler = this.TextBox_вих_папка_10_TextChanged;
-                                var obj = _TextBox_вих_папка_10;
-                                if (obj != null)
+                                EventHandler eventHandler = this.TextBox_вих_папка_10_TextChanged;
+                                if (_TextBox_вих_папка_10 != null)
                                 {
-                                        obj.TextChanged -= TextChangedEventHandler;
+                                        _TextBox_вих_папка_10.TextChanged -= eventHandler;
                                 }
 
                                 _TextBox_вих_папка_10 = value;
-                                obj = _TextBox_вих_папка_10;
-                                if (obj != null)
+                                if (_TextBox_вих_папка_10 != null)
                                 {
-                                        obj.TextChanged += TextChangedEventHandler;
+                                        _TextBox_вих_папка_10.TextChanged += eventHandler;
                                 }
                         }
                 }
@@ -888,18 +834,16 @@ namespace FileTransporter
                         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
                         set
                         {
-                                EventHandler ClickEventHandler = this.Button_вих_папка_10_Click;
-                                var obj = _Button_вих_папка_10;
-                                if (obj != null)
+                                EventHandler eventHandler = this.Button_вих_папка_10_Click;
+                                if (_Button_вих_папка_10 != null)
                                 {
-                                        obj.Click -= ClickEventHandler;
+                                        _Button_вих_папка_10.Click -= eventHandler;
                                 }
 
                                 _Button_вих_папка_10 = value;
-                                obj = _Button_вих_папка_10;
-                                if (obj != null)
+                                if (_Button_вих_папка_10 != null)
                                 {
-                                        obj.Click += ClickEventHandler;
+                                        _Button_вих_папка_10.Click += eventHandler;
                                 }
                         }
                 }
@@ -926,18 +870,16 @@ namespace FileTransporter
                         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
                         set
                         {
-                                EventHandler ClickEventHandler = this.Button_вхід_папка_10_Click;
-                                var obj = _Button_вхід_папка_10;
-                                if (obj != null)
+                                EventHandler eventHandler = this.Button_вхід_папка_10_Click;
+                                if (_Button_вхід_папка_10 != null)
                                 {
-                                        obj.Click -= ClickEventHandler;
+                                        _Button_вхід_папка_10.Click -= eventHandler;
                                 }
 
                                 _Button_вхід_папка_10 = value;
-                                obj = _Button_вхід_папка_10;
-                                if (obj != null)
+                                if (_Button_вхід_папка_10 != null)
                                 {
-                                        obj.Click += ClickEventHandler;
+                                        _Button_вхід_папка_10.Click += eventHandler;
                                 }
                         }
                 }
@@ -951,18 +893,16 @@ namespace FileTransporter
                         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
                         set
                         {
-                                EventHandler TextChangedEventHandler = this.TextBox_вхід_папка_10_TextChanged;
-                                var obj = _TextBox_вхід_папка_10;
-                                if (obj != null)
+                                EventHandler eventHandler = this.TextBox_вхід_папка_10_TextChanged;
+                                if (_TextBox_вхід_папка_10 != null)
                                 {
-                                        obj.TextChanged -= TextChangedEventHandler;
+                                        _TextBox_вхід_папка_10.TextChanged -= eventHandler;
                                 }
 
                                 _TextBox_вхід_папка_10 = value;
-                                obj = _TextBox_вхід_папка_10;
-                                if (obj != null)
+                                if (_TextBox_вхід_папка_10 != null)
                                 {
-                                        obj.TextChanged += TextChangedEventHandler;
+                                        _TextBox_вхід_папка_10.TextChanged += eventHandler;
                                 }
                         }
                 }
