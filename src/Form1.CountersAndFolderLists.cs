@@ -331,12 +331,8 @@ namespace FileTransporter
                     // folder only, since GetFiles without a search option does not descend into
                     // subfolders.
                     FileInfo[] objFSInfo = objDir.GetFiles(критерій_01);
-                    int endIndex = objFSInfo.Length;
-                    // The checked increment throws OverflowException on overflow instead of
-                    // wrapping, and the surrounding catch swallows it.
-                    for (int intCounter = 0; intCounter < endIndex; intCounter = checked(intCounter + 1))
+                    foreach (FileInfo n in objFSInfo)
                     {
-                        FileInfo n = objFSInfo[intCounter];
                         ListBox_вихід_01.Items.Add(n);
                     }
                 }
@@ -372,15 +368,12 @@ namespace FileTransporter
                     // Subfolders are listed first, as bare names, and then files are added as
                     // FileInfo objects, so the list mixes two item types.
                     string[] SubDirs = Directory.GetDirectories(MySettingsProperty.Settings.in_01);
-                    string[] array = SubDirs;
-                    foreach (string dirs in array)
+                    foreach (string dirs in SubDirs)
                         ListBox_вхід_01.Items.Add(Path.GetFileName(dirs));
                     DirectoryInfo objDir = new DirectoryInfo(MySettingsProperty.Settings.in_01);
                     FileInfo[] objFSInfo = objDir.GetFiles();
-                    int endIndex = objFSInfo.Length;
-                    for (int intCounter = 0; intCounter < endIndex; intCounter = checked(intCounter + 1))
+                    foreach (FileInfo n in objFSInfo)
                     {
-                        FileInfo n = objFSInfo[intCounter];
                         ListBox_вхід_01.Items.Add(n);
                     }
                 }
@@ -411,10 +404,8 @@ namespace FileTransporter
                 {
                     DirectoryInfo objDir = new DirectoryInfo(MySettingsProperty.Settings.out_02);
                     FileInfo[] objFSInfo = objDir.GetFiles(критерій_02);
-                    int endIndex = objFSInfo.Length;
-                    for (int intCounter = 0; intCounter < endIndex; intCounter = checked(intCounter + 1))
+                    foreach (FileInfo n in objFSInfo)
                     {
-                        FileInfo n = objFSInfo[intCounter];
                         ListBox_вихід_02.Items.Add(n);
                     }
                 }
@@ -439,16 +430,13 @@ namespace FileTransporter
                 else
                 {
                     string[] SubDirs = Directory.GetDirectories(MySettingsProperty.Settings.in_02);
-                    string[] array = SubDirs;
-                    foreach (string dirs in array)
+                    foreach (string dirs in SubDirs)
                         ListBox_вхід_02.Items.Add(Path.GetFileName(dirs));
 
                     DirectoryInfo objDir = new DirectoryInfo(MySettingsProperty.Settings.in_02);
                     FileInfo[] objFSInfo = objDir.GetFiles();
-                    int endIndex = objFSInfo.Length;
-                    for (int intCounter = 0; intCounter < endIndex; intCounter = checked(intCounter + 1))
+                    foreach (FileInfo n in objFSInfo)
                     {
-                        FileInfo n = objFSInfo[intCounter];
                         ListBox_вхід_02.Items.Add(n);
                     }
                 }
@@ -475,10 +463,8 @@ namespace FileTransporter
                 {
                     DirectoryInfo objDir = new DirectoryInfo(MySettingsProperty.Settings.out_03);
                     FileInfo[] objFSInfo = objDir.GetFiles(критерій_03);
-                    int endIndex = objFSInfo.Length;
-                    for (int intCounter = 0; intCounter < endIndex; intCounter = checked(intCounter + 1))
+                    foreach (FileInfo n in objFSInfo)
                     {
-                        FileInfo n = objFSInfo[intCounter];
                         ListBox_вихід_03.Items.Add(n);
                     }
                 }
@@ -503,15 +489,12 @@ namespace FileTransporter
                 else
                 {
                     string[] SubDirs = Directory.GetDirectories(MySettingsProperty.Settings.in_03);
-                    string[] array = SubDirs;
-                    foreach (string dirs in array)
+                    foreach (string dirs in SubDirs)
                         ListBox_вхід_03.Items.Add(Path.GetFileName(dirs));
                     DirectoryInfo objDir = new DirectoryInfo(MySettingsProperty.Settings.in_03);
                     FileInfo[] objFSInfo = objDir.GetFiles();
-                    int endIndex = objFSInfo.Length;
-                    for (int intCounter = 0; intCounter < endIndex; intCounter = checked(intCounter + 1))
+                    foreach (FileInfo n in objFSInfo)
                     {
-                        FileInfo n = objFSInfo[intCounter];
                         ListBox_вхід_03.Items.Add(n);
                     }
                 }
@@ -538,10 +521,8 @@ namespace FileTransporter
                 {
                     DirectoryInfo objDir = new DirectoryInfo(MySettingsProperty.Settings.out_04);
                     FileInfo[] objFSInfo = objDir.GetFiles(критерій_04);
-                    int endIndex = objFSInfo.Length;
-                    for (int intCounter = 0; intCounter < endIndex; intCounter = checked(intCounter + 1))
+                    foreach (FileInfo n in objFSInfo)
                     {
-                        FileInfo n = objFSInfo[intCounter];
                         ListBox_вихід_04.Items.Add(n);
                     }
                 }
@@ -566,15 +547,12 @@ namespace FileTransporter
                 else
                 {
                     string[] SubDirs = Directory.GetDirectories(MySettingsProperty.Settings.in_04);
-                    string[] array = SubDirs;
-                    foreach (string dirs in array)
+                    foreach (string dirs in SubDirs)
                         ListBox_вхід_04.Items.Add(Path.GetFileName(dirs));
                     DirectoryInfo objDir = new DirectoryInfo(MySettingsProperty.Settings.in_04);
                     FileInfo[] objFSInfo = objDir.GetFiles();
-                    int endIndex = objFSInfo.Length;
-                    for (int intCounter = 0; intCounter < endIndex; intCounter = checked(intCounter + 1))
+                    foreach (FileInfo n in objFSInfo)
                     {
-                        FileInfo n = objFSInfo[intCounter];
                         ListBox_вхід_04.Items.Add(n);
                     }
                 }
@@ -601,10 +579,8 @@ namespace FileTransporter
                 {
                     DirectoryInfo objDir = new DirectoryInfo(MySettingsProperty.Settings.out_05);
                     FileInfo[] objFSInfo = objDir.GetFiles(критерій_05);
-                    int endIndex = objFSInfo.Length;
-                    for (int intCounter = 0; intCounter < endIndex; intCounter = checked(intCounter + 1))
+                    foreach (FileInfo n in objFSInfo)
                     {
-                        FileInfo n = objFSInfo[intCounter];
                         ListBox_вихід_05.Items.Add(n);
                     }
                 }

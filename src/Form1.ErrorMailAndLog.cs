@@ -115,8 +115,7 @@ namespace FileTransporter
             string line = "";
             try
             {
-                int num = ListView_errors.Items.Count - 1;
-                for (int i = 0; i <= num; i++)
+                for (int i = 0; i < ListView_errors.Items.Count; i++)
                     line = line + ListView_errors.Items[i].SubItems[0].Text + "|" + ListView_errors.Items[i].SubItems[1].Text + "|" + ListView_errors.Items[i].SubItems[2].Text + "|" + ListView_errors.Items[i].SubItems[3].Text + "\r\n";
 
                 global::System.IO.File.WriteAllText("Errors.log", line, global::System.Text.Encoding.Default);

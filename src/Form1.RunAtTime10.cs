@@ -26,21 +26,21 @@ public partial class Form1 : Form
 
   public void Підраховуємо_різницю_часу_10()
   {
-    var str = Conversions.ToString(DateTimePicker10.Value);
-    if (str.Contains(" ")) str = str.Remove(str.IndexOf(" "));
-    if (DateTime.Compare(Conversions.ToDate(str), DateAndTime.Today) != 0)
+    var time = Conversions.ToString(DateTimePicker10.Value);
+    if (time.Contains(" ")) time = time.Remove(time.IndexOf(" "));
+    if (DateTime.Compare(Conversions.ToDate(time), DateAndTime.Today) != 0)
     {
-      var str2 = Conversions.ToString(DateTimePicker10.Value);
-      if (str2.Contains(" ")) str2 = str2.Substring(str2.IndexOf(" "));
-      DateTimePicker10.Value = Conversions.ToDate(Conversions.ToString(DateAndTime.Today) + " " + str2);
+      var time_bet = Conversions.ToString(DateTimePicker10.Value);
+      if (time_bet.Contains(" ")) time_bet = time_bet.Substring(time_bet.IndexOf(" "));
+      DateTimePicker10.Value = Conversions.ToDate(Conversions.ToString(DateAndTime.Today) + " " + time_bet);
     }
-    var value = DateTimePicker10.Value;
-    var dt = Conversions.ToDate(DateAndTime.Now.ToLongDateString() + " " +
-                                DateAndTime.Now.ToLongTimeString());
-    var num = DateAndTime.DateDiff(DateInterval.Second, dt, value);
-    if (num <= 0L) num += 86400L;
-    задано_тіків_10 = num;
-    My.MySettingsProperty.Settings.run_time_10 = value;
+    var to_date_time = DateTimePicker10.Value;
+    var from_date_time = Conversions.ToDate(DateAndTime.Now.ToLongDateString() + " " +
+                                            DateAndTime.Now.ToLongTimeString());
+    var tics = DateAndTime.DateDiff(DateInterval.Second, from_date_time, to_date_time);
+    if (tics <= 0L) tics += 86400L;
+    задано_тіків_10 = tics;
+    My.MySettingsProperty.Settings.run_time_10 = to_date_time;
   }
 
   public void Підрахунок_заданих_тіків_10()
