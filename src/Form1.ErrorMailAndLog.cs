@@ -54,10 +54,9 @@ namespace FileTransporter
             global::System.Net.Mail.SmtpClient SmtpServer;
             try
             {
-                var _with1 = new global::System.Net.Mail.SmtpClient(My.MySettings.Default.mail_smtp);
-                _with1.Port = My.MySettings.Default.mail_port;
-                _with1.Credentials = new global::System.Net.NetworkCredential(My.MySettings.Default.mail_login, Xor_crypt(My.MySettings.Default.mail_password, ключ_3));
-                SmtpServer = _with1;
+                SmtpServer = new global::System.Net.Mail.SmtpClient(My.MySettings.Default.mail_smtp);
+                SmtpServer.Port = My.MySettings.Default.mail_port;
+                SmtpServer.Credentials = new global::System.Net.NetworkCredential(My.MySettings.Default.mail_login, Xor_crypt(My.MySettings.Default.mail_password, ключ_3));
                 mail.From = new global::System.Net.Mail.MailAddress(My.MySettings.Default.mail_out_name);
                 mail.To.Add(new global::System.Net.Mail.MailAddress(My.MySettings.Default.mail_in_name));
                 if (помилка)
